@@ -1,6 +1,5 @@
 namespace RadioCps
 {
-    using PubliceClass;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -9,6 +9,21 @@ namespace RadioCps
     public class PubliceClass
     {
         /// <summary>
+        /// 机型
+        /// </summary>
+        public class Machine
+        {
+            //机型列表，顺序同MachineSelectForm.MachineBuf
+            public enum MachineList
+            {
+                BR200UV = 0,
+                BR02UV = 1,
+                MA1PLUS = 2,
+                MA1BMORE = 3
+            }
+        }
+
+        /// <summary>
         /// 基础信息
         /// </summary>
         public class BaseInfo
