@@ -543,7 +543,6 @@ namespace RadioCps
             else
             {
                 com.Text = cellValue;
-                com.SelectedItem = cellValue;
             }
         }
 
