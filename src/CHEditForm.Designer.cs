@@ -60,7 +60,7 @@ namespace RadioCps
             // 
             // label_ChEditNumb
             // 
-            this.label_ChEditNumb.Location = new System.Drawing.Point(160, 20);
+            this.label_ChEditNumb.Location = new System.Drawing.Point(135, 20);
             this.label_ChEditNumb.Name = "label_ChEditNumb";
             this.label_ChEditNumb.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.label_ChEditNumb.Size = new System.Drawing.Size(100, 16);
@@ -73,7 +73,7 @@ namespace RadioCps
             this.label_ChEditRxFreq.Location = new System.Drawing.Point(20, 53);
             this.label_ChEditRxFreq.Name = "label_ChEditRxFreq";
             this.label_ChEditRxFreq.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_ChEditRxFreq.Size = new System.Drawing.Size(130, 16);
+            this.label_ChEditRxFreq.Size = new System.Drawing.Size(110, 16);
             this.label_ChEditRxFreq.TabIndex = 2;
             this.label_ChEditRxFreq.Text = "接收频率";
             this.label_ChEditRxFreq.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -82,7 +82,7 @@ namespace RadioCps
             // 
             this.comboBox_ChEditRxFreq.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_ChEditRxFreq.FormattingEnabled = true;
-            this.comboBox_ChEditRxFreq.Location = new System.Drawing.Point(160, 50);
+            this.comboBox_ChEditRxFreq.Location = new System.Drawing.Point(135, 50);
             this.comboBox_ChEditRxFreq.Name = "comboBox_ChEditRxFreq";
             this.comboBox_ChEditRxFreq.Size = new System.Drawing.Size(121, 20);
             this.comboBox_ChEditRxFreq.TabIndex = 3;
@@ -93,7 +93,7 @@ namespace RadioCps
             this.label_ChEditTxFreq.Location = new System.Drawing.Point(20, 81);
             this.label_ChEditTxFreq.Name = "label_ChEditTxFreq";
             this.label_ChEditTxFreq.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_ChEditTxFreq.Size = new System.Drawing.Size(130, 16);
+            this.label_ChEditTxFreq.Size = new System.Drawing.Size(110, 16);
             this.label_ChEditTxFreq.TabIndex = 4;
             this.label_ChEditTxFreq.Text = "发射频率";
             this.label_ChEditTxFreq.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -102,7 +102,7 @@ namespace RadioCps
             // 
             this.comboBox_ChEditTxFreq.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_ChEditTxFreq.FormattingEnabled = true;
-            this.comboBox_ChEditTxFreq.Location = new System.Drawing.Point(160, 78);
+            this.comboBox_ChEditTxFreq.Location = new System.Drawing.Point(135, 78);
             this.comboBox_ChEditTxFreq.Name = "comboBox_ChEditTxFreq";
             this.comboBox_ChEditTxFreq.Size = new System.Drawing.Size(121, 20);
             this.comboBox_ChEditTxFreq.TabIndex = 5;
@@ -113,7 +113,7 @@ namespace RadioCps
             this.label_ChEditQtDecode.Location = new System.Drawing.Point(20, 109);
             this.label_ChEditQtDecode.Name = "label_ChEditQtDecode";
             this.label_ChEditQtDecode.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_ChEditQtDecode.Size = new System.Drawing.Size(130, 16);
+            this.label_ChEditQtDecode.Size = new System.Drawing.Size(110, 16);
             this.label_ChEditQtDecode.TabIndex = 6;
             this.label_ChEditQtDecode.Text = "接收亚音";
             this.label_ChEditQtDecode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -122,7 +122,7 @@ namespace RadioCps
             // 
             this.comboBox_ChEditQtDecode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_ChEditQtDecode.FormattingEnabled = true;
-            this.comboBox_ChEditQtDecode.Location = new System.Drawing.Point(160, 106);
+            this.comboBox_ChEditQtDecode.Location = new System.Drawing.Point(135, 106);
             this.comboBox_ChEditQtDecode.Name = "comboBox_ChEditQtDecode";
             this.comboBox_ChEditQtDecode.Size = new System.Drawing.Size(121, 20);
             this.comboBox_ChEditQtDecode.TabIndex = 7;
@@ -133,7 +133,7 @@ namespace RadioCps
             this.label_ChEditQtEncode.Location = new System.Drawing.Point(20, 137);
             this.label_ChEditQtEncode.Name = "label_ChEditQtEncode";
             this.label_ChEditQtEncode.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_ChEditQtEncode.Size = new System.Drawing.Size(130, 16);
+            this.label_ChEditQtEncode.Size = new System.Drawing.Size(110, 16);
             this.label_ChEditQtEncode.TabIndex = 8;
             this.label_ChEditQtEncode.Text = "发射亚音";
             this.label_ChEditQtEncode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -142,7 +142,7 @@ namespace RadioCps
             // 
             this.comboBox_ChEditQtEncode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_ChEditQtEncode.FormattingEnabled = true;
-            this.comboBox_ChEditQtEncode.Location = new System.Drawing.Point(160, 134);
+            this.comboBox_ChEditQtEncode.Location = new System.Drawing.Point(135, 134);
             this.comboBox_ChEditQtEncode.Name = "comboBox_ChEditQtEncode";
             this.comboBox_ChEditQtEncode.Size = new System.Drawing.Size(121, 20);
             this.comboBox_ChEditQtEncode.TabIndex = 9;
@@ -150,10 +150,10 @@ namespace RadioCps
             // 
             // label_ChEditTxPower
             // 
-            this.label_ChEditTxPower.Location = new System.Drawing.Point(310, 53);
+            this.label_ChEditTxPower.Location = new System.Drawing.Point(270, 53);
             this.label_ChEditTxPower.Name = "label_ChEditTxPower";
             this.label_ChEditTxPower.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_ChEditTxPower.Size = new System.Drawing.Size(130, 16);
+            this.label_ChEditTxPower.Size = new System.Drawing.Size(110, 16);
             this.label_ChEditTxPower.TabIndex = 10;
             this.label_ChEditTxPower.Text = "发射功率";
             this.label_ChEditTxPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -162,7 +162,7 @@ namespace RadioCps
             // 
             this.comboBox_ChEditTxPower.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_ChEditTxPower.FormattingEnabled = true;
-            this.comboBox_ChEditTxPower.Location = new System.Drawing.Point(450, 50);
+            this.comboBox_ChEditTxPower.Location = new System.Drawing.Point(385, 50);
             this.comboBox_ChEditTxPower.Name = "comboBox_ChEditTxPower";
             this.comboBox_ChEditTxPower.Size = new System.Drawing.Size(121, 20);
             this.comboBox_ChEditTxPower.TabIndex = 11;
@@ -170,10 +170,10 @@ namespace RadioCps
             // 
             // label_ChEditBand
             // 
-            this.label_ChEditBand.Location = new System.Drawing.Point(310, 81);
+            this.label_ChEditBand.Location = new System.Drawing.Point(270, 81);
             this.label_ChEditBand.Name = "label_ChEditBand";
             this.label_ChEditBand.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_ChEditBand.Size = new System.Drawing.Size(130, 16);
+            this.label_ChEditBand.Size = new System.Drawing.Size(110, 16);
             this.label_ChEditBand.TabIndex = 12;
             this.label_ChEditBand.Text = "宽窄带";
             this.label_ChEditBand.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -182,7 +182,7 @@ namespace RadioCps
             // 
             this.comboBox_ChEditBand.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_ChEditBand.FormattingEnabled = true;
-            this.comboBox_ChEditBand.Location = new System.Drawing.Point(450, 78);
+            this.comboBox_ChEditBand.Location = new System.Drawing.Point(385, 78);
             this.comboBox_ChEditBand.Name = "comboBox_ChEditBand";
             this.comboBox_ChEditBand.Size = new System.Drawing.Size(121, 20);
             this.comboBox_ChEditBand.TabIndex = 13;
@@ -190,10 +190,10 @@ namespace RadioCps
             // 
             // label_ChEditSignal
             // 
-            this.label_ChEditSignal.Location = new System.Drawing.Point(310, 109);
+            this.label_ChEditSignal.Location = new System.Drawing.Point(270, 109);
             this.label_ChEditSignal.Name = "label_ChEditSignal";
             this.label_ChEditSignal.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_ChEditSignal.Size = new System.Drawing.Size(130, 16);
+            this.label_ChEditSignal.Size = new System.Drawing.Size(110, 16);
             this.label_ChEditSignal.TabIndex = 14;
             this.label_ChEditSignal.Text = "静噪等级";
             this.label_ChEditSignal.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -202,7 +202,7 @@ namespace RadioCps
             // 
             this.comboBox_ChEditSignal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_ChEditSignal.FormattingEnabled = true;
-            this.comboBox_ChEditSignal.Location = new System.Drawing.Point(450, 106);
+            this.comboBox_ChEditSignal.Location = new System.Drawing.Point(385, 106);
             this.comboBox_ChEditSignal.Name = "comboBox_ChEditSignal";
             this.comboBox_ChEditSignal.Size = new System.Drawing.Size(121, 20);
             this.comboBox_ChEditSignal.TabIndex = 15;
@@ -210,10 +210,10 @@ namespace RadioCps
             // 
             // label_ChEditPttId
             // 
-            this.label_ChEditPttId.Location = new System.Drawing.Point(310, 137);
+            this.label_ChEditPttId.Location = new System.Drawing.Point(270, 137);
             this.label_ChEditPttId.Name = "label_ChEditPttId";
             this.label_ChEditPttId.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_ChEditPttId.Size = new System.Drawing.Size(130, 16);
+            this.label_ChEditPttId.Size = new System.Drawing.Size(110, 16);
             this.label_ChEditPttId.TabIndex = 16;
             this.label_ChEditPttId.Text = "PTT-ID";
             this.label_ChEditPttId.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -222,7 +222,7 @@ namespace RadioCps
             // 
             this.comboBox_ChEditPttId.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_ChEditPttId.FormattingEnabled = true;
-            this.comboBox_ChEditPttId.Location = new System.Drawing.Point(450, 134);
+            this.comboBox_ChEditPttId.Location = new System.Drawing.Point(385, 134);
             this.comboBox_ChEditPttId.Name = "comboBox_ChEditPttId";
             this.comboBox_ChEditPttId.Size = new System.Drawing.Size(121, 20);
             this.comboBox_ChEditPttId.TabIndex = 17;
@@ -232,7 +232,7 @@ namespace RadioCps
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 180);
+            this.ClientSize = new System.Drawing.Size(520, 180);
             this.Controls.Add(this.comboBox_ChEditPttId);
             this.Controls.Add(this.label_ChEditPttId);
             this.Controls.Add(this.comboBox_ChEditSignal);

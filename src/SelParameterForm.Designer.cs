@@ -71,7 +71,7 @@ namespace RadioCps
             this.label_TOTTimeOutCnt.Location = new System.Drawing.Point(20, 23);
             this.label_TOTTimeOutCnt.Name = "label_TOTTimeOutCnt";
             this.label_TOTTimeOutCnt.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_TOTTimeOutCnt.Size = new System.Drawing.Size(130, 16);
+            this.label_TOTTimeOutCnt.Size = new System.Drawing.Size(110, 16);
             this.label_TOTTimeOutCnt.TabIndex = 0;
             this.label_TOTTimeOutCnt.Text = "发射限时";
             this.label_TOTTimeOutCnt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -80,7 +80,7 @@ namespace RadioCps
             // 
             this.comboBox_TOTTimeOutCnt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_TOTTimeOutCnt.FormattingEnabled = true;
-            this.comboBox_TOTTimeOutCnt.Location = new System.Drawing.Point(160, 20);
+            this.comboBox_TOTTimeOutCnt.Location = new System.Drawing.Point(135, 20);
             this.comboBox_TOTTimeOutCnt.Name = "comboBox_TOTTimeOutCnt";
             this.comboBox_TOTTimeOutCnt.Size = new System.Drawing.Size(121, 20);
             this.comboBox_TOTTimeOutCnt.TabIndex = 1;
@@ -91,7 +91,7 @@ namespace RadioCps
             this.label_TOTEarlyWarning.Location = new System.Drawing.Point(20, 51);
             this.label_TOTEarlyWarning.Name = "label_TOTEarlyWarning";
             this.label_TOTEarlyWarning.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_TOTEarlyWarning.Size = new System.Drawing.Size(130, 16);
+            this.label_TOTEarlyWarning.Size = new System.Drawing.Size(110, 16);
             this.label_TOTEarlyWarning.TabIndex = 2;
             this.label_TOTEarlyWarning.Text = "超时预告";
             this.label_TOTEarlyWarning.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -100,7 +100,7 @@ namespace RadioCps
             // 
             this.comboBox_TOTEarlyWarning.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_TOTEarlyWarning.FormattingEnabled = true;
-            this.comboBox_TOTEarlyWarning.Location = new System.Drawing.Point(160, 48);
+            this.comboBox_TOTEarlyWarning.Location = new System.Drawing.Point(135, 48);
             this.comboBox_TOTEarlyWarning.Name = "comboBox_TOTEarlyWarning";
             this.comboBox_TOTEarlyWarning.Size = new System.Drawing.Size(121, 20);
             this.comboBox_TOTEarlyWarning.TabIndex = 3;
@@ -111,7 +111,7 @@ namespace RadioCps
             this.label_SqLevel.Location = new System.Drawing.Point(20, 79);
             this.label_SqLevel.Name = "label_SqLevel";
             this.label_SqLevel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_SqLevel.Size = new System.Drawing.Size(130, 16);
+            this.label_SqLevel.Size = new System.Drawing.Size(110, 16);
             this.label_SqLevel.TabIndex = 4;
             this.label_SqLevel.Text = "静噪等级";
             this.label_SqLevel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -120,7 +120,7 @@ namespace RadioCps
             // 
             this.comboBox_SqLevel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_SqLevel.FormattingEnabled = true;
-            this.comboBox_SqLevel.Location = new System.Drawing.Point(160, 76);
+            this.comboBox_SqLevel.Location = new System.Drawing.Point(135, 76);
             this.comboBox_SqLevel.Name = "comboBox_SqLevel";
             this.comboBox_SqLevel.Size = new System.Drawing.Size(121, 20);
             this.comboBox_SqLevel.TabIndex = 5;
@@ -131,7 +131,7 @@ namespace RadioCps
             this.label_VoiceNotice.Location = new System.Drawing.Point(20, 107);
             this.label_VoiceNotice.Name = "label_VoiceNotice";
             this.label_VoiceNotice.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_VoiceNotice.Size = new System.Drawing.Size(130, 16);
+            this.label_VoiceNotice.Size = new System.Drawing.Size(110, 16);
             this.label_VoiceNotice.TabIndex = 6;
             this.label_VoiceNotice.Text = "语音提示";
             this.label_VoiceNotice.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -140,7 +140,7 @@ namespace RadioCps
             // 
             this.comboBox_VoiceNotice.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_VoiceNotice.FormattingEnabled = true;
-            this.comboBox_VoiceNotice.Location = new System.Drawing.Point(160, 104);
+            this.comboBox_VoiceNotice.Location = new System.Drawing.Point(135, 104);
             this.comboBox_VoiceNotice.Name = "comboBox_VoiceNotice";
             this.comboBox_VoiceNotice.Size = new System.Drawing.Size(121, 20);
             this.comboBox_VoiceNotice.TabIndex = 7;
@@ -151,7 +151,7 @@ namespace RadioCps
             this.label_SavePower.Location = new System.Drawing.Point(20, 135);
             this.label_SavePower.Name = "label_SavePower";
             this.label_SavePower.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_SavePower.Size = new System.Drawing.Size(130, 16);
+            this.label_SavePower.Size = new System.Drawing.Size(110, 16);
             this.label_SavePower.TabIndex = 8;
             this.label_SavePower.Text = "省电";
             this.label_SavePower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -160,7 +160,7 @@ namespace RadioCps
             // 
             this.comboBox_SavePower.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_SavePower.FormattingEnabled = true;
-            this.comboBox_SavePower.Location = new System.Drawing.Point(160, 132);
+            this.comboBox_SavePower.Location = new System.Drawing.Point(135, 132);
             this.comboBox_SavePower.Name = "comboBox_SavePower";
             this.comboBox_SavePower.Size = new System.Drawing.Size(121, 20);
             this.comboBox_SavePower.TabIndex = 9;
@@ -171,7 +171,7 @@ namespace RadioCps
             this.label_Beep.Location = new System.Drawing.Point(20, 163);
             this.label_Beep.Name = "label_Beep";
             this.label_Beep.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_Beep.Size = new System.Drawing.Size(130, 16);
+            this.label_Beep.Size = new System.Drawing.Size(110, 16);
             this.label_Beep.TabIndex = 10;
             this.label_Beep.Text = "蜂鸣器";
             this.label_Beep.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -180,7 +180,7 @@ namespace RadioCps
             // 
             this.comboBox_Beep.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_Beep.FormattingEnabled = true;
-            this.comboBox_Beep.Location = new System.Drawing.Point(160, 160);
+            this.comboBox_Beep.Location = new System.Drawing.Point(135, 160);
             this.comboBox_Beep.Name = "comboBox_Beep";
             this.comboBox_Beep.Size = new System.Drawing.Size(121, 20);
             this.comboBox_Beep.TabIndex = 11;
@@ -191,7 +191,7 @@ namespace RadioCps
             this.label_PttIdType.Location = new System.Drawing.Point(20, 191);
             this.label_PttIdType.Name = "label_PttIdType";
             this.label_PttIdType.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_PttIdType.Size = new System.Drawing.Size(130, 16);
+            this.label_PttIdType.Size = new System.Drawing.Size(110, 16);
             this.label_PttIdType.TabIndex = 12;
             this.label_PttIdType.Text = "ID类型";
             this.label_PttIdType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -200,7 +200,7 @@ namespace RadioCps
             // 
             this.comboBox_PttIdType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_PttIdType.FormattingEnabled = true;
-            this.comboBox_PttIdType.Location = new System.Drawing.Point(160, 188);
+            this.comboBox_PttIdType.Location = new System.Drawing.Point(135, 188);
             this.comboBox_PttIdType.Name = "comboBox_PttIdType";
             this.comboBox_PttIdType.Size = new System.Drawing.Size(121, 20);
             this.comboBox_PttIdType.TabIndex = 13;
@@ -211,7 +211,7 @@ namespace RadioCps
             this.label_PttIdMode.Location = new System.Drawing.Point(20, 219);
             this.label_PttIdMode.Name = "label_PttIdMode";
             this.label_PttIdMode.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_PttIdMode.Size = new System.Drawing.Size(130, 16);
+            this.label_PttIdMode.Size = new System.Drawing.Size(110, 16);
             this.label_PttIdMode.TabIndex = 14;
             this.label_PttIdMode.Text = "ID发射模式";
             this.label_PttIdMode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -220,7 +220,7 @@ namespace RadioCps
             // 
             this.comboBox_PttIdMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_PttIdMode.FormattingEnabled = true;
-            this.comboBox_PttIdMode.Location = new System.Drawing.Point(160, 216);
+            this.comboBox_PttIdMode.Location = new System.Drawing.Point(135, 216);
             this.comboBox_PttIdMode.Name = "comboBox_PttIdMode";
             this.comboBox_PttIdMode.Size = new System.Drawing.Size(121, 20);
             this.comboBox_PttIdMode.TabIndex = 15;
@@ -231,14 +231,14 @@ namespace RadioCps
             this.label_StartCode.Location = new System.Drawing.Point(20, 247);
             this.label_StartCode.Name = "label_StartCode";
             this.label_StartCode.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_StartCode.Size = new System.Drawing.Size(130, 16);
+            this.label_StartCode.Size = new System.Drawing.Size(110, 16);
             this.label_StartCode.TabIndex = 16;
             this.label_StartCode.Text = "起始码";
             this.label_StartCode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // textBox_StartCode
             // 
-            this.textBox_StartCode.Location = new System.Drawing.Point(160, 244);
+            this.textBox_StartCode.Location = new System.Drawing.Point(135, 244);
             this.textBox_StartCode.MaxLength = 16;
             this.textBox_StartCode.Name = "textBox_StartCode";
             this.textBox_StartCode.Size = new System.Drawing.Size(121, 21);
@@ -247,17 +247,17 @@ namespace RadioCps
             // 
             // label_StopCode
             // 
-            this.label_StopCode.Location = new System.Drawing.Point(310, 23);
+            this.label_StopCode.Location = new System.Drawing.Point(270, 23);
             this.label_StopCode.Name = "label_StopCode";
             this.label_StopCode.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_StopCode.Size = new System.Drawing.Size(130, 16);
+            this.label_StopCode.Size = new System.Drawing.Size(110, 16);
             this.label_StopCode.TabIndex = 18;
             this.label_StopCode.Text = "结束码";
             this.label_StopCode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // textBox_StopCode
             // 
-            this.textBox_StopCode.Location = new System.Drawing.Point(450, 20);
+            this.textBox_StopCode.Location = new System.Drawing.Point(385, 20);
             this.textBox_StopCode.MaxLength = 16;
             this.textBox_StopCode.Name = "textBox_StopCode";
             this.textBox_StopCode.Size = new System.Drawing.Size(121, 21);
@@ -266,10 +266,10 @@ namespace RadioCps
             // 
             // label_VoxEnable
             // 
-            this.label_VoxEnable.Location = new System.Drawing.Point(310, 51);
+            this.label_VoxEnable.Location = new System.Drawing.Point(270, 51);
             this.label_VoxEnable.Name = "label_VoxEnable";
             this.label_VoxEnable.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_VoxEnable.Size = new System.Drawing.Size(130, 16);
+            this.label_VoxEnable.Size = new System.Drawing.Size(110, 16);
             this.label_VoxEnable.TabIndex = 20;
             this.label_VoxEnable.Text = "声控";
             this.label_VoxEnable.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -278,7 +278,7 @@ namespace RadioCps
             // 
             this.comboBox_VoxEnable.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_VoxEnable.FormattingEnabled = true;
-            this.comboBox_VoxEnable.Location = new System.Drawing.Point(450, 48);
+            this.comboBox_VoxEnable.Location = new System.Drawing.Point(385, 48);
             this.comboBox_VoxEnable.Name = "comboBox_VoxEnable";
             this.comboBox_VoxEnable.Size = new System.Drawing.Size(121, 20);
             this.comboBox_VoxEnable.TabIndex = 21;
@@ -286,10 +286,10 @@ namespace RadioCps
             // 
             // label_VoxGain
             // 
-            this.label_VoxGain.Location = new System.Drawing.Point(310, 79);
+            this.label_VoxGain.Location = new System.Drawing.Point(270, 79);
             this.label_VoxGain.Name = "label_VoxGain";
             this.label_VoxGain.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_VoxGain.Size = new System.Drawing.Size(130, 16);
+            this.label_VoxGain.Size = new System.Drawing.Size(110, 16);
             this.label_VoxGain.TabIndex = 22;
             this.label_VoxGain.Text = "声控增益";
             this.label_VoxGain.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -298,7 +298,7 @@ namespace RadioCps
             // 
             this.comboBox_VoxGain.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_VoxGain.FormattingEnabled = true;
-            this.comboBox_VoxGain.Location = new System.Drawing.Point(450, 76);
+            this.comboBox_VoxGain.Location = new System.Drawing.Point(385, 76);
             this.comboBox_VoxGain.Name = "comboBox_VoxGain";
             this.comboBox_VoxGain.Size = new System.Drawing.Size(121, 20);
             this.comboBox_VoxGain.TabIndex = 23;
@@ -306,10 +306,10 @@ namespace RadioCps
             // 
             // label_VoxDelayTime
             // 
-            this.label_VoxDelayTime.Location = new System.Drawing.Point(310, 107);
+            this.label_VoxDelayTime.Location = new System.Drawing.Point(270, 107);
             this.label_VoxDelayTime.Name = "label_VoxDelayTime";
             this.label_VoxDelayTime.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_VoxDelayTime.Size = new System.Drawing.Size(130, 16);
+            this.label_VoxDelayTime.Size = new System.Drawing.Size(110, 16);
             this.label_VoxDelayTime.TabIndex = 24;
             this.label_VoxDelayTime.Text = "声控延时";
             this.label_VoxDelayTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -318,7 +318,7 @@ namespace RadioCps
             // 
             this.comboBox_VoxDelayTime.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_VoxDelayTime.FormattingEnabled = true;
-            this.comboBox_VoxDelayTime.Location = new System.Drawing.Point(450, 104);
+            this.comboBox_VoxDelayTime.Location = new System.Drawing.Point(385, 104);
             this.comboBox_VoxDelayTime.Name = "comboBox_VoxDelayTime";
             this.comboBox_VoxDelayTime.Size = new System.Drawing.Size(121, 20);
             this.comboBox_VoxDelayTime.TabIndex = 25;
@@ -326,10 +326,10 @@ namespace RadioCps
             // 
             // label_VoxCancel
             // 
-            this.label_VoxCancel.Location = new System.Drawing.Point(310, 135);
+            this.label_VoxCancel.Location = new System.Drawing.Point(270, 135);
             this.label_VoxCancel.Name = "label_VoxCancel";
             this.label_VoxCancel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_VoxCancel.Size = new System.Drawing.Size(130, 16);
+            this.label_VoxCancel.Size = new System.Drawing.Size(110, 16);
             this.label_VoxCancel.TabIndex = 26;
             this.label_VoxCancel.Text = "声控取消";
             this.label_VoxCancel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -338,7 +338,7 @@ namespace RadioCps
             // 
             this.comboBox_VoxCancel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_VoxCancel.FormattingEnabled = true;
-            this.comboBox_VoxCancel.Location = new System.Drawing.Point(450, 132);
+            this.comboBox_VoxCancel.Location = new System.Drawing.Point(385, 132);
             this.comboBox_VoxCancel.Name = "comboBox_VoxCancel";
             this.comboBox_VoxCancel.Size = new System.Drawing.Size(121, 20);
             this.comboBox_VoxCancel.TabIndex = 27;
@@ -346,10 +346,10 @@ namespace RadioCps
             // 
             // label_VoxToneAdjust
             // 
-            this.label_VoxToneAdjust.Location = new System.Drawing.Point(310, 163);
+            this.label_VoxToneAdjust.Location = new System.Drawing.Point(270, 163);
             this.label_VoxToneAdjust.Name = "label_VoxToneAdjust";
             this.label_VoxToneAdjust.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_VoxToneAdjust.Size = new System.Drawing.Size(130, 16);
+            this.label_VoxToneAdjust.Size = new System.Drawing.Size(110, 16);
             this.label_VoxToneAdjust.TabIndex = 28;
             this.label_VoxToneAdjust.Text = "声控提示音调节";
             this.label_VoxToneAdjust.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -358,7 +358,7 @@ namespace RadioCps
             // 
             this.comboBox_VoxToneAdjust.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_VoxToneAdjust.FormattingEnabled = true;
-            this.comboBox_VoxToneAdjust.Location = new System.Drawing.Point(450, 160);
+            this.comboBox_VoxToneAdjust.Location = new System.Drawing.Point(385, 160);
             this.comboBox_VoxToneAdjust.Name = "comboBox_VoxToneAdjust";
             this.comboBox_VoxToneAdjust.Size = new System.Drawing.Size(121, 20);
             this.comboBox_VoxToneAdjust.TabIndex = 29;
@@ -366,10 +366,10 @@ namespace RadioCps
             // 
             // label_RxDisable
             // 
-            this.label_RxDisable.Location = new System.Drawing.Point(310, 191);
+            this.label_RxDisable.Location = new System.Drawing.Point(270, 191);
             this.label_RxDisable.Name = "label_RxDisable";
             this.label_RxDisable.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_RxDisable.Size = new System.Drawing.Size(130, 16);
+            this.label_RxDisable.Size = new System.Drawing.Size(110, 16);
             this.label_RxDisable.TabIndex = 30;
             this.label_RxDisable.Text = "关闭接收";
             this.label_RxDisable.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -378,7 +378,7 @@ namespace RadioCps
             // 
             this.comboBox_RxDisable.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_RxDisable.FormattingEnabled = true;
-            this.comboBox_RxDisable.Location = new System.Drawing.Point(450, 188);
+            this.comboBox_RxDisable.Location = new System.Drawing.Point(385, 188);
             this.comboBox_RxDisable.Name = "comboBox_RxDisable";
             this.comboBox_RxDisable.Size = new System.Drawing.Size(121, 20);
             this.comboBox_RxDisable.TabIndex = 31;
@@ -386,10 +386,10 @@ namespace RadioCps
             // 
             // label_FmEnable
             // 
-            this.label_FmEnable.Location = new System.Drawing.Point(310, 219);
+            this.label_FmEnable.Location = new System.Drawing.Point(270, 219);
             this.label_FmEnable.Name = "label_FmEnable";
             this.label_FmEnable.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_FmEnable.Size = new System.Drawing.Size(130, 16);
+            this.label_FmEnable.Size = new System.Drawing.Size(110, 16);
             this.label_FmEnable.TabIndex = 32;
             this.label_FmEnable.Text = "调频功能";
             this.label_FmEnable.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -398,7 +398,7 @@ namespace RadioCps
             // 
             this.comboBox_FmEnable.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_FmEnable.FormattingEnabled = true;
-            this.comboBox_FmEnable.Location = new System.Drawing.Point(450, 216);
+            this.comboBox_FmEnable.Location = new System.Drawing.Point(385, 216);
             this.comboBox_FmEnable.Name = "comboBox_FmEnable";
             this.comboBox_FmEnable.Size = new System.Drawing.Size(121, 20);
             this.comboBox_FmEnable.TabIndex = 33;
@@ -406,10 +406,10 @@ namespace RadioCps
             // 
             // label_SideKeySel
             // 
-            this.label_SideKeySel.Location = new System.Drawing.Point(310, 247);
+            this.label_SideKeySel.Location = new System.Drawing.Point(270, 247);
             this.label_SideKeySel.Name = "label_SideKeySel";
             this.label_SideKeySel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label_SideKeySel.Size = new System.Drawing.Size(130, 16);
+            this.label_SideKeySel.Size = new System.Drawing.Size(110, 16);
             this.label_SideKeySel.TabIndex = 34;
             this.label_SideKeySel.Text = "旁键定义";
             this.label_SideKeySel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -418,7 +418,7 @@ namespace RadioCps
             // 
             this.comboBox_SideKeySel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_SideKeySel.FormattingEnabled = true;
-            this.comboBox_SideKeySel.Location = new System.Drawing.Point(450, 244);
+            this.comboBox_SideKeySel.Location = new System.Drawing.Point(385, 244);
             this.comboBox_SideKeySel.Name = "comboBox_SideKeySel";
             this.comboBox_SideKeySel.Size = new System.Drawing.Size(121, 20);
             this.comboBox_SideKeySel.TabIndex = 35;
@@ -428,7 +428,7 @@ namespace RadioCps
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 280);
+            this.ClientSize = new System.Drawing.Size(520, 270);
             this.Controls.Add(this.comboBox_SideKeySel);
             this.Controls.Add(this.label_SideKeySel);
             this.Controls.Add(this.comboBox_FmEnable);
