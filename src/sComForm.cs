@@ -71,11 +71,10 @@ namespace RadioCps
                 commPort.DataBits = 8;
                 commPort.StopBits = StopBits.One;
                 commPort.Parity = Parity.None;
-                commPort.DiscardNull = false;
+                // DiscardNull, ReceivedBytesThreshold and ParityReplace keep their defaults (false, 1,
+                // 63): Mono does not implement their setters, and setting them made Open fail.
                 commPort.DtrEnable = false;
                 commPort.Handshake = Handshake.None;
-                commPort.ReceivedBytesThreshold = 1;
-                commPort.ParityReplace = 63;
                 commPort.ReadBufferSize = 0x1000;
                 commPort.RtsEnable = false;
                 commPort.WriteBufferSize = 0x1000;
