@@ -289,7 +289,7 @@ namespace RadioCps
 			this.toolStripStatusLabel_PortName.BorderStyle = System.Windows.Forms.Border3DStyle.Bump;
 			this.toolStripStatusLabel_PortName.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
 			this.toolStripStatusLabel_PortName.Name = "toolStripStatusLabel_PortName";
-			this.toolStripStatusLabel_PortName.Size = new System.Drawing.Size(60, 21);
+			this.toolStripStatusLabel_PortName.Size = new System.Drawing.Size(120, 21);
 			this.toolStripStatusLabel_PortName.Text = "COMn";
 			// 
 			// toolStripStatusLabel_VersionInfo
