@@ -468,7 +468,6 @@ namespace RadioCps
             this.Name = "SelParameterForm";
             this.Text = "SelParameterForm";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SelParameterForm_FormClosing);
-            this.VisibleChanged += new System.EventHandler(this.SelParameterForm_VisibleChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -244,17 +244,17 @@ namespace RadioCps
         #endregion
 
         /// <summary>
-        /// Every time the form is shown it displays the current C_BaseSet, which a file open or a
-        /// read from the radio may have changed.
+        /// The menu brings the form to the front each time it is opened; it then displays the
+        /// current C_BaseSet, which a file open or a read from the radio may have changed. (Mono
+        /// shows the hidden MDI children with the main window, and then raises neither
+        /// VisibleChanged nor Activated when the menu opens this one.)
         /// </summary>
-        private void SelParameterForm_VisibleChanged(object sender, EventArgs e)
+        public new void BringToFront()
         {
-            if (this.Visible)
-            {
-                BaseSetUpdateParameter();
-                VoxFunctionCtrl();
-                PttIdCtrl();
-            }
+            BaseSetUpdateParameter();
+            VoxFunctionCtrl();
+            PttIdCtrl();
+            base.BringToFront();
         }
 
         private void SelParameterForm_FormClosing(object sender, FormClosingEventArgs e)
