@@ -16,7 +16,7 @@ idleline=$(mktemp -u /tmp/radio-idle.XXXXXX)
 gcc -shared -fPIC -o "$here/modemlines.so" "$here/modemlines.c" -ldl || exit 1
 
 pids=()
-stop() { kill "${pids[@]}" 2>/dev/null; wait 2>/dev/null; }
+stop() { kill "${pids[@]}" 2>/dev/null; wait "${pids[@]}" 2>/dev/null; }
 trap stop EXIT
 trap 'exit 130' INT TERM
 
