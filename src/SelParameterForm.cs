@@ -65,6 +65,8 @@ namespace RadioCps
             label_SideKeySel.Text = IniHelper.GetIniKeyValue("selparameter", "b0019");
             OffOnBuf[0] = TOTBuf[0] = TOTWarningBuf[0] = PttIdModeBuf[0] = SideKeyBuf[0] = IniHelper.GetIniKeyValue("selparameter", "b00201");
             OffOnBuf[1] = IniHelper.GetIniKeyValue("selparameter", "b00202");
+            PttIdTypeBuf[0] = IniHelper.GetIniKeyValue("selparameter", "b00081");
+            PttIdTypeBuf[1] = IniHelper.GetIniKeyValue("selparameter", "b00082");
             PttIdModeBuf[1] = IniHelper.GetIniKeyValue("selparameter", "b00091");
             PttIdModeBuf[2] = IniHelper.GetIniKeyValue("selparameter", "b00092");
             PttIdModeBuf[3] = IniHelper.GetIniKeyValue("selparameter", "b00093");
