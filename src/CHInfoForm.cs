@@ -870,12 +870,12 @@ namespace RadioCps
                         if (ChEditParameter[e.RowIndex].iTxFreq == 0)
                         {
                             currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[2];
-                            currentCell.Value = comboBox_RxFreqency.Text;
+                            currentCell.Value = comboBox_TxFreqency.Text;
                             currentCell.Style.SelectionBackColor = Color.Empty;
                             ChEditParameter[e.RowIndex].QtDecode = 0;
 
                             currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[3];
-                            currentCell.Value = comboBox_RxFreqency.Text;
+                            currentCell.Value = comboBox_TxFreqency.Text;
                             currentCell.Style.SelectionBackColor = Color.Empty;
                             ChEditParameter[e.RowIndex].QtEncode = 0;
                         }

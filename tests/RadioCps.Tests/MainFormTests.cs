@@ -85,6 +85,22 @@ namespace RadioCps.Tests
         }
 
         [Fact]
+        public void NoneInTheTxCellEmptiesTheChannelAndItsTones()
+        {
+            MainForm main = Ui.Start();
+            DataGridView grid = Ui.Grid(main);
+
+            grid.CurrentCell = grid.Rows[5].Cells[1];
+            Ui.Get<ComboBox>(main.ChInfoFm, "comboBox_TxFreqency").SelectedIndex = 0;
+            grid.CurrentCell = grid.Rows[6].Cells[1];
+
+            Assert.Equal("None", grid.Rows[5].Cells[0].Value);
+            Assert.Equal("None", grid.Rows[5].Cells[2].Value);
+            Assert.Equal("None", grid.Rows[5].Cells[3].Value);
+            Assert.Equal(0, main.ChEditFm.C_ChannelEdit[5].QtEncode);
+        }
+
+        [Fact]
         public void NewAsksThenClearsEveryChannel()
         {
             MainForm main = Ui.Start();
