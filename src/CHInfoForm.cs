@@ -224,6 +224,9 @@ namespace RadioCps
                     button_CHInfoHelp.Visible = button_CHInfoClear.Visible = button_CHInfoClose.Visible = button_CHInfoFactory.Visible = button_CHInfoEdit.Visible = false;
                     dataGridView_CHInfo.Columns[COL_SIGNAL].Visible = dataGridView_CHInfo.Columns[COL_PTTID].Visible = dataGridView_CHInfo.Columns[COL_TXPOWER].Visible = false;
                     dataGridView_CHInfo.Columns[COL_SCANADD].Visible = dataGridView_CHInfo.Columns[COL_BAND].Visible = false;
+                    // 换机型时频率下拉框换成该机型的频率表（不恢复旧索引，新表可能更短）
+                    MainForm.ChannelcmBoxBindSource(comboBox_RxFreqency, MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf.Length, MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf);
+                    MainForm.ChannelcmBoxBindSource(comboBox_TxFreqency, MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf.Length, MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf);
                     break;
                 case (int)PubliceClass.Machine.MachineList.BR02UV:
                     button_CHInfoHelp.Visible = button_CHInfoClear.Visible = button_CHInfoClose.Visible = button_CHInfoFactory.Visible = button_CHInfoEdit.Visible = false;
@@ -231,6 +234,8 @@ namespace RadioCps
                     // BR02UV hides the same columns as BR200UV; the scan column is set twice with
                     // the same effect.
                     dataGridView_CHInfo.Columns[COL_SCANADD].Visible = dataGridView_CHInfo.Columns[COL_SCANADD].Visible = dataGridView_CHInfo.Columns[COL_BAND].Visible = false;
+                    MainForm.ChannelcmBoxBindSource(comboBox_RxFreqency, MainForm.mainfrm.ChEditFm.BR02_FreqencyBuf.Length, MainForm.mainfrm.ChEditFm.BR02_FreqencyBuf);
+                    MainForm.ChannelcmBoxBindSource(comboBox_TxFreqency, MainForm.mainfrm.ChEditFm.BR02_FreqencyBuf.Length, MainForm.mainfrm.ChEditFm.BR02_FreqencyBuf);
                     break;
                 case (int)PubliceClass.Machine.MachineList.MA1PLUS:
                     break;

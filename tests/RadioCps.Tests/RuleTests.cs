@@ -70,6 +70,23 @@ namespace RadioCps.Tests
         }
 
         [Fact]
+        public void AnOpenedSecondModelFileKeepsItsFrequenciesInTheGrid()
+        {
+            MainForm main = Ui.Start();
+            string file = Path.Combine(Path.GetTempPath(), "radiocps-br02.mrc");
+            File.Copy(Path.Combine(Application.StartupPath, "BR02def.dat"), file, true);
+            Ui.Answer(() => Ui.Click(main, "ToolStripMenuItem_Open"), file);
+            DataGridView grid = Ui.Grid(main);
+            var rx = Ui.Get<ComboBox>(main.ChInfoFm, "comboBox_RxFreqency");
+
+            grid.CurrentCell = grid.Rows[2].Cells[0];
+            Assert.Equal("409.7750", rx.Text);
+            grid.CurrentCell = grid.Rows[3].Cells[0];
+            Assert.Equal("409.7750", main.ChEditFm.C_ChannelEdit[2].RxFrequence);
+            Assert.Equal(21, rx.Items.Count);
+        }
+
+        [Fact]
         public void TheChannelEditorChangesItsChannel()
         {
             MainForm main = Ui.Start();
