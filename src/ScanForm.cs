@@ -158,8 +158,8 @@ namespace RadioCps
         }
 
         /// <summary>
-        /// Starts the scan list as 16 zero slots; removals in ScanListCtrl keep that length by
-        /// appending a 0 for each entry removed.
+        /// Starts the scan list as 16 zero slots; ScanListCtrl keeps that length by taking a 0
+        /// for each entry added and appending a 0 for each entry removed.
         /// </summary>
         private void ScanListDefault()
         {
@@ -169,7 +169,8 @@ namespace RadioCps
         }
 
         /// <summary>
-        /// CHK equal to 1 adds ScanCH unless already present; any other value removes its first
+        /// CHK equal to 1 adds ScanCH unless already present, in place of a
+        /// padding 0 if there is one; any other value removes its first
         /// occurrence and appends a 0 so the list length stays the same. The list is re-sorted
         /// ascending after either case, so padding zeros gather at the front.
         /// </summary>
@@ -180,7 +181,10 @@ namespace RadioCps
             if (1 == CHK)
             {
                 if (!C_Scan.ScanList.Contains(ScanCH))
+                {
+                    C_Scan.ScanList.Remove(0);
                     C_Scan.ScanList.Add(ScanCH);
+                }
             }
             else
             {

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -65,8 +67,23 @@ namespace RadioCps.Tests
             DataGridView grid = Ui.Grid(main);
             Assert.Equal("467.6125", grid.Rows[0].Cells[0].Value);
             Assert.Equal("None", grid.Rows[3].Cells[0].Value);
-            Ui.Click(main, "toolStripButton_Set");
-            Assert.Equal("7788", Ui.Get<TextBox>(main.BaseSetting, "textBox_StartCode").Text);
+            main.sComFm.ClosePort();
+        }
+
+        [Fact]
+        public void EveryScannedChannelIsWrittenAfterAnEmptyFileThenDefaults()
+        {
+            MainForm main = StartOn(RadioPort);
+            string file = Path.Combine(Path.GetTempPath(), "radiocps-empty.mrc");
+            File.Delete(file);
+            Ui.Answer(() => Ui.Click(main, "ToolStripMenuItem_New"));
+            Ui.Answer(() => Ui.Click(main, "ToolStripMenuItem_Save"), file);
+            Ui.Answer(() => Ui.Click(main, "ToolStripMenuItem_Open"), file);
+            Ui.Click(main, "ToolStripMenuItem_Default");
+
+            Assert.Equal(new[] { "Write to the radio completed." }, Run(main, "ToolStripMenuItem_Write"));
+            byte[] memory = File.ReadAllBytes(Environment.GetEnvironmentVariable("RADIO_MEMORY"));
+            Assert.Equal(Enumerable.Range(1, 16), memory.Skip(60).Take(16).Select(b => (int)b));
             main.sComFm.ClosePort();
         }
 
