@@ -82,6 +82,9 @@ namespace RadioCps
                 if (RadioCase == 1)//读取成功
                 {
                     MainForm.bRW_Cancel = true;
+                    MainForm.mainfrm.BaseSetting.BaseSetUpdateParameter();
+                    MainForm.mainfrm.BaseSetting.VoxFunctionCtrl();
+                    MainForm.mainfrm.BaseSetting.PttIdCtrl();
                     MessageBox.Show(IniHelper.GetIniKeyValue("message", "m0001"));
                 }
                 else if (RadioCase == 2)//载入机型不符

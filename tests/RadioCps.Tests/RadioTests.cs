@@ -51,7 +51,10 @@ namespace RadioCps.Tests
 
             Ui.Click(main, "ToolStripMenuItem_Default");
             Assert.Equal("462.5625", ch.RxFrequence);
+            Ui.Click(main, "toolStripButton_Set");
             Assert.Equal(new[] { "Read from the radio completed." }, Run(main, "ToolStripMenuItem_Read"));
+            //已打开的可选功能窗口显示读到的值
+            Assert.Equal("7788", Ui.Get<TextBox>(main.BaseSetting, "textBox_StartCode").Text);
 
             Assert.Equal("467.6125", ch.TxFrequence);
             Assert.Equal(10, ch.iRxFreq);
