@@ -245,20 +245,6 @@ namespace RadioCps
         }
         #endregion
 
-        /// <summary>
-        /// The menu brings the form to the front each time it is opened; it then displays the
-        /// current C_BaseSet, which a file open or a read from the radio may have changed. (Mono
-        /// shows the hidden MDI children with the main window, and then raises neither
-        /// VisibleChanged nor Activated when the menu opens this one.)
-        /// </summary>
-        public new void BringToFront()
-        {
-            BaseSetUpdateParameter();
-            VoxFunctionCtrl();
-            PttIdCtrl();
-            base.BringToFront();
-        }
-
         private void SelParameterForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.Visible = false;   //隐藏窗体

@@ -161,12 +161,12 @@ namespace RadioCps.Tests
         {
             MainForm main = Ui.Start();
             SelParameterForm form = main.BaseSetting;
-            main.BaseSetting.C_BaseSet.VoxEnable = 1;
-            main.BaseSetting.C_BaseSet.PttIdMode = 2;
 
             Ui.Click(main, "toolStripButton_Set");
-
             Assert.True(form.Visible);
+            Ui.Get<ComboBox>(form, "comboBox_VoxEnable").SelectedIndex = 1;
+            Ui.Get<ComboBox>(form, "comboBox_PttIdMode").SelectedIndex = 2;
+
             Assert.True(Ui.Get<ComboBox>(form, "comboBox_VoxGain").Enabled);
             Assert.False(Ui.Get<TextBox>(form, "textBox_StartCode").Enabled);
             Assert.True(Ui.Get<TextBox>(form, "textBox_StopCode").Enabled);
