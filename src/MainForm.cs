@@ -231,6 +231,8 @@ namespace RadioCps
         void ToolStripMenuItem_SelectInfo_Click(object sender, EventArgs e)
         {
             BaseSetting.Visible = true;
+            //Mono：关闭框隐藏后再显示时先置底，使 BringToFront 真正改变窗口层次
+            BaseSetting.SendToBack();
             BaseSetting.BringToFront();
         }
         
@@ -257,6 +259,8 @@ namespace RadioCps
         void ToolStripMenuItem_Port_Click(object sender, EventArgs e)
         {
             sComFm.Visible = true;
+            //Mono：关闭框隐藏后再显示时先置底，使 BringToFront 真正改变窗口层次
+            sComFm.SendToBack();
             sComFm.BringToFront();
         }
         #endregion
