@@ -670,6 +670,12 @@ namespace RadioCps
             openfiledlg.Filter = CPSFilter;
             if (openfiledlg.ShowDialog() == DialogResult.OK)
             {
+                //先保存当前参数，文件中数值行无法解析时恢复；缓冲区保持原样
+                string[] OldBuf = (string[])CPS_GetPara.Clone();
+                CPS_Save_GetAllData();
+                string[] OldPara = (string[])CPS_GetPara.Clone();
+                OldBuf.CopyTo(CPS_GetPara, 0);
+                bool bOldEngineer_File = bEngineer_File;
                 // Lines past the end of the file are left as they were in CPS_GetPara, so a short
                 // file is completed with stale values instead of failing.
                 StreamReader stRead = new StreamReader(openfiledlg.FileName);
@@ -694,7 +700,17 @@ namespace RadioCps
                     
                 stRead.Close();
                 stRead.Dispose();
-                CPS_Open_SetAllData(CPS_GetPara);
+                try
+                {
+                    CPS_Open_SetAllData(CPS_GetPara);
+                }
+                catch (Exception)
+                {
+                    CPS_Open_SetAllData(OldPara);
+                    bEngineer_File = bOldEngineer_File;
+                    MessageBox.Show(IniHelper.GetIniKeyValue("message", "m0008"));
+                    return;
+                }
                 MachineFm.MachineUpdateParameter();
                 ChEditFm.ChEditUpdateParameter();
                 ChInfoFm.ChInfoUpdateParameter();

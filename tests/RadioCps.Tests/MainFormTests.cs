@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -138,6 +139,15 @@ namespace RadioCps.Tests
 
             File.AppendAllText(file, "EngineerFile\n");
             Ui.Answer(() => Ui.Click(other, "ToolStripMenuItem_Open"), file);
+            Assert.True(MainForm.bEngineer_File);
+
+            //数值行无法解析的文件：提示并保留原有参数
+            string[] lines = File.ReadAllLines(file);
+            lines[1] = "467.5625";
+            lines[3] = "abc";
+            File.WriteAllLines(file, lines.Take(266));
+            Assert.Equal(new[] { "The file is not a valid settings file." }, Ui.Answer(() => Ui.Click(other, "ToolStripMenuItem_Open"), file));
+            Assert.Equal("462.5625", other.ChEditFm.C_ChannelEdit[0].RxFrequence);
             Assert.True(MainForm.bEngineer_File);
             MainForm.bEngineer_File = false;
         }
