@@ -198,9 +198,9 @@ namespace RadioCps
                                 {
                                     // The pause gives the rest of the header time to arrive before
                                     // the three-byte read; Read may return fewer bytes than asked,
-                                    // and that count is not checked.
+                                    // so it is repeated until all three are in.
                                     Wait(30);
-                                    commPort.Read(InDataBuffer, 2, 3);
+                                    for (int got = 0; got < 3; ) got += commPort.Read(InDataBuffer, 2 + got, 3 - got);
                                     dataLenNum = InDataBuffer[4];
                                     stepflg = 1;
                                 }
@@ -208,7 +208,8 @@ namespace RadioCps
                             break;
                         case 1:
                             Wait(100);
-                            commPort.Read(InDataBuffer, 5, dataLenNum + 2);
+                            //数据未收全时继续读，直到收到数据和校验、结束字节
+                            for (int got = 0; got < dataLenNum + 2; ) got += commPort.Read(InDataBuffer, 5 + got, dataLenNum + 2 - got);
                             // Masking with 0x80 leaves only 0 or 0x80, and both go on to the
                             // checksum, so the 0xFF and default branches are never taken.
                             switch (InDataBuffer[2] & 0x80)
@@ -256,9 +257,8 @@ namespace RadioCps
                     Wait(100);
                     if (stepflg == 0xFF) return ret;
                 }
-                // Leaving the loop means the time ran out, yet this uses > where the loop uses <,
-                // so elapsed exactly equal to timeOut keeps ret at its initial 1.
-                if (m_Wt.ElapsedMilliseconds > timeOut) ret = 0xFF;
+                // Leaving the loop means the time ran out.
+                if (m_Wt.ElapsedMilliseconds >= timeOut) ret = 0xFF;
 			}
             catch (Exception er)
             {
