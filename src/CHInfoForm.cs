@@ -326,15 +326,15 @@ namespace RadioCps
 
         public void ChInfoLangToDataView()
         {
+            //频率下标按机型查各自的频率表
+            string[] FreqencyBuf = (MainForm.mainfrm.MachineFm.C_Machine.Machinetype == (int)PubliceClass.Machine.MachineList.BR02UV) ? MainForm.mainfrm.ChEditFm.BR02_FreqencyBuf : MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf;
             //表格更新数据
             for (int i = 0; i < 16; i++)
             {
-                // This loop always looks frequencies up in BR200_FreqencyBuf, whatever the machine
-                // type.
-                comboBox_RxFreqency.Text = MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf[ChEditParameter[i].iRxFreq];
+                comboBox_RxFreqency.Text = FreqencyBuf[ChEditParameter[i].iRxFreq];
                 dataGridView_CHInfo.Rows[i].Cells[0].Value = comboBox_RxFreqency.Text;
 
-                comboBox_TxFreqency.Text = MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf[ChEditParameter[i].iTxFreq];
+                comboBox_TxFreqency.Text = FreqencyBuf[ChEditParameter[i].iTxFreq];
                 dataGridView_CHInfo.Rows[i].Cells[1].Value = comboBox_TxFreqency.Text;
 
                 comboBox_ChInfoQTDecode.Text = MainForm.mainfrm.ChEditFm.QtEnDecodeBuf[ChEditParameter[i].QtDecode];
