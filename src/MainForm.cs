@@ -376,35 +376,39 @@ namespace RadioCps
             int PrintY = 40;
             string ss = "1";
             Pen aPen = new Pen(Brushes.Black, 1.0f);
+            System.Drawing.Font TitleFont = new System.Drawing.Font("宋体", 15), TextFont = new System.Drawing.Font("宋体", 11);
             float startx = 10, starty = 20, width = 800, myheight = 20;            
             string szDataTime = DateTime.Now.ToString();
 
-            e.Graphics.DrawString("Channel Information", new System.Drawing.Font("宋体", 15), Brushes.Black, 200, PrintY);
+            e.Graphics.DrawString("Channel Information", TitleFont, Brushes.Black, 200, PrintY);
             PrintY += 40;
             ss = ChInfoFm.CHInfo_GetDGV_CH();
-            e.Graphics.DrawString(ss, new System.Drawing.Font("宋体", 11), Brushes.Black, 10, PrintY);
+            e.Graphics.DrawString(ss, TextFont, Brushes.Black, 10, PrintY);
             for (j = 0; j < 4; j++)
             {
                 ss = ChInfoFm.CHInfo_GetDGV_Head(j);
-                e.Graphics.DrawString(ss, new System.Drawing.Font("宋体", 11), Brushes.Black, j * 120 + 80, PrintY);
+                e.Graphics.DrawString(ss, TextFont, Brushes.Black, j * 120 + 80, PrintY);
             }
             e.Graphics.DrawLine(aPen, startx, starty + PrintY, startx + width, starty + PrintY);
             PrintY += 40;
             for (int i = 0; i < rows; i++)
             {
                 ss = (i + 1).ToString();             
-                e.Graphics.DrawString(ss, new System.Drawing.Font("宋体", 11), Brushes.Black, 10, PrintY);
+                e.Graphics.DrawString(ss, TextFont, Brushes.Black, 10, PrintY);
                 for (j = 0; j < 4; j++)
                 {
                     ss = ChInfoFm.CHInfo_GetDGV_Value(i, j);
-                    e.Graphics.DrawString(ss, new System.Drawing.Font("宋体", 11), Brushes.Black, j * 120 + 80, PrintY);
+                    e.Graphics.DrawString(ss, TextFont, Brushes.Black, j * 120 + 80, PrintY);
                 }
                 PrintY += 20;
             }
             PrintY += 60;
-            e.Graphics.DrawString(szDataTime, new System.Drawing.Font("宋体", 15), Brushes.Black, 10, PrintY);
+            e.Graphics.DrawString(szDataTime, TitleFont, Brushes.Black, 10, PrintY);
             PrintY += 40;
             e.Graphics.DrawLine(aPen, startx, starty + PrintY, startx + width, starty + PrintY);
+            aPen.Dispose();
+            TitleFont.Dispose();
+            TextFont.Dispose();
         }
 
         void toolStripMenuItem_Print_Click(object sender, EventArgs e)
