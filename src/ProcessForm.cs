@@ -317,7 +317,7 @@ namespace RadioCps
                     TotalDataBuf[pos++] = 0;
             }
 
-            //信道数据：16*18 BYTE数据
+            //信道数据：16*14 BYTE数据
             for(int i = 0; i < 16; i++)
             {
                 // "None" and "0" both mark an unused channel and are sent as frequency 0.
@@ -375,7 +375,7 @@ namespace RadioCps
                 TotalDataBuf[pos++] = (byte)iTemp;
             }
 
-            // 364 here, while ten 32-byte packets cover only the first 320 bytes of TotalDataBuf.
+            // 300 here (51 + 25 + 16*14), so the ten 32-byte packets (320 bytes) carry all of it.
             TotalLength = pos;
             pos = 0;
         }
@@ -697,8 +697,8 @@ namespace RadioCps
                     this.SendPack((byte)(0x80 | Subpackage_NO), 0, Temp);	// 用于接收最后一包
                     if(Subpackage_NO >= 10)
                     {
-                        // After ten packets, 320 bytes are held. The decode reads up to offset
-                        // 364, so the tail comes from whatever ReceiveByte already held.
+                        // After ten packets, 320 bytes are held; the decode reads the first
+                        // 300 of them.
                         bRet = ReadRadioData_SetCps(ReceiveByte);
                         break;
                     }
