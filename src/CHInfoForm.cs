@@ -203,7 +203,7 @@ namespace RadioCps
             this.dataGridView_CHInfo.CellLeave += new DataGridViewCellEventHandler(dataGridView_CellLeave);
 
             //在列表加载后可以设置列表的行号
-            this.dataGridView_CHInfo.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_OneKeySet_RowPostPaint);
+            this.dataGridView_CHInfo.RowPostPaint += new DataGridViewRowPostPaintEventHandler(dataGridView_CHInfo_RowPostPaint);
 
             //更新信道信息
             ChEditParameter = MainForm.mainfrm.ChEditFm.C_ChannelEdit_Ext;
@@ -247,7 +247,7 @@ namespace RadioCps
         #endregion
 
         #region
-        private void dataGridView_OneKeySet_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        private void dataGridView_CHInfo_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             //设置行头内容
             dataGridView_CHInfo.AutoGenerateColumns = false;
@@ -268,7 +268,7 @@ namespace RadioCps
 
             // MainForm.bStart lets the first paint after startup move focus to the hidden text box
             // once, then the flag is cleared.
-            if (MainForm.bStart) TestBoxGetFocus();
+            if (MainForm.bStart) TextBoxGetFocus();
             MainForm.bStart = false;
         }
 
@@ -358,7 +358,7 @@ namespace RadioCps
                 comboBox_ChInfoPttId.Text = MainForm.mainfrm.ChEditFm.ChPttIdBuf[ChEditParameter[i].PttIdEn];
                 dataGridView_CHInfo.Rows[i].Cells[8].Value = comboBox_ChInfoPttId.Text;
             }
-            TestBoxGetFocus();
+            TextBoxGetFocus();
         }
 
         public void ChInfoUpdateParameter()
@@ -499,7 +499,7 @@ namespace RadioCps
             comboBox_ChInfoSignal.SelectedIndex = ChEditParameter[RowIndex].SelSignel;
             comboBox_ChInfoPttId.SelectedIndex = ChEditParameter[RowIndex].PttIdEn;
 
-            TestBoxGetFocus();
+            TextBoxGetFocus();
         }
 
         public void ChInfoClearParameter()
@@ -531,7 +531,7 @@ namespace RadioCps
                 comboBox_ChInfoTxPower.SelectedIndex = comboBox_ChInfoBand.SelectedIndex = comboBox_ChInfoScanAdd.SelectedIndex = comboBox_ChInfoSignal.SelectedIndex =
                 comboBox_ChInfoPttId.SelectedIndex = -1;
 
-            TestBoxGetFocus();
+            TextBoxGetFocus();
         }
         #endregion
 
@@ -1068,7 +1068,7 @@ namespace RadioCps
                 ChInfoUpdateParameter();
                 MainForm.bRW_Cancel = false;
             }
-            TestBoxGetFocus();
+            TextBoxGetFocus();
         }
 
         private void button_CHInfoFactory_Click(object sender, EventArgs e)//出厂信道
@@ -1199,7 +1199,7 @@ namespace RadioCps
         /// Focus is moved to textBox1 after refreshes, keeping the grid from holding an open edit;
         /// the region title says Ctrl+C copies data through it.
         /// </summary>
-        private void TestBoxGetFocus()
+        private void TextBoxGetFocus()
         {
             this.textBox1.Focus();
         }

@@ -201,14 +201,14 @@ namespace RadioCps
         /// <summary>
         /// 判断子窗体是否已经打开
         /// </summary>
-        public static bool HaveOpened(Form MonthFm, string ChildrenFmName)
+        public static bool HaveOpened(Form ParentFm, string ChildrenFmName)
         {
             bool result = false;
-            for (int i = 0; i < MonthFm.MdiChildren.Length; i++)
+            for (int i = 0; i < ParentFm.MdiChildren.Length; i++)
             {
-                if (MonthFm.MdiChildren[i].Name == ChildrenFmName)
+                if (ParentFm.MdiChildren[i].Name == ChildrenFmName)
                 {
-                    MonthFm.MdiChildren[i].BringToFront();
+                    ParentFm.MdiChildren[i].BringToFront();
                     result = true;
                     break;
                 }

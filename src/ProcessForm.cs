@@ -75,10 +75,10 @@ namespace RadioCps
             int RadioCase = 0;
             if (MainForm.RW_Option)//读
             {
-                // ReadDataFormRadio returns 1 on success, 2 when the radio's model byte differs
+                // ReadDataFromRadio returns 1 on success, 2 when the radio's model byte differs
                 // from the loaded model, and 0 when the port fails to open or there are 30 failed
                 // replies.
-                RadioCase = ReadDataFormRadio();
+                RadioCase = ReadDataFromRadio();
                 if (RadioCase == 1)//读取成功
                 {
                     MainForm.bRW_Cancel = true;
@@ -650,7 +650,7 @@ namespace RadioCps
         }
 
         //读数据
-        public int ReadDataFormRadio()
+        public int ReadDataFromRadio()
         {
             int RadioCase = 0;
             Boolean bRet = false;

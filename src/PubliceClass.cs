@@ -95,7 +95,7 @@ namespace RadioCps
             //带宽:0:窄带，1:宽带
             public int Band;
             //忙闭锁:0:无，1:CTCSS/DCS，2:亚音，3:载波
-            public int BusyLocd;
+            public int BusyLock;
             //PTTID使能:1:发射ID，0:不发射ID
             public int PttIdEn;
             //自动记忆

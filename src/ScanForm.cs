@@ -80,13 +80,13 @@ namespace RadioCps
 
             // Delay choices 0 to 300; the stored recover time is the index, which here equals the
             // number shown.
-            string[] MMM = new string[301];
+            string[] RecoverTimeBuf = new string[301];
             for (int i = 0; i < 301; i++)
             {
-                MMM[i] = i.ToString();
+                RecoverTimeBuf[i] = i.ToString();
             }
-            MainForm.cmBoxBindSource(comboBox_ScanRxRecoverTime, MMM.Length, MMM);
-            MainForm.cmBoxBindSource(comboBox_ScanTxRecoverTime, MMM.Length, MMM);
+            MainForm.cmBoxBindSource(comboBox_ScanRxRecoverTime, RecoverTimeBuf.Length, RecoverTimeBuf);
+            MainForm.cmBoxBindSource(comboBox_ScanTxRecoverTime, RecoverTimeBuf.Length, RecoverTimeBuf);
         }
 
         public void ScanDefault()

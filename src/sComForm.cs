@@ -10,10 +10,10 @@ namespace RadioCps
     public partial class sComForm : Form
     {
         private Stopwatch m_Wt = new Stopwatch();
-        private int sPort = 0;
+        private int sPortIndex = 0;
         private string sPortName = "";
 
-        private int BaudRate = 9600;
+        private int BaudRateIndex = 0;
 
         public byte[] ScomReceiveByte = new byte[1000];
 
@@ -46,9 +46,8 @@ namespace RadioCps
             CheckPorts();
 
             comboBox_BaudRate.SelectedIndex = 0;
-            // BaudRate holds the selected index so Cancel can restore the selection; 0 stands for
-            // the first listed rate.
-            BaudRate = comboBox_BaudRate.SelectedIndex;
+            // Cancel restores the selection from BaudRateIndex; 0 is the first listed rate.
+            BaudRateIndex = comboBox_BaudRate.SelectedIndex;
         }
 
         public bool OpenPort()
@@ -64,8 +63,7 @@ namespace RadioCps
                 commPort.ReadTimeout = 800;
 
                 commPort.PortName = comboBox_sCom.Text;
-                // Uses the combo box text, not the BaudRate field; the field holds a list index,
-                // not a rate.
+                // The rate is the combo box text; BaudRateIndex only holds its list index.
                 commPort.BaudRate = int.Parse(comboBox_BaudRate.Text);
                 
                 commPort.DataBits = 8;
@@ -110,7 +108,7 @@ namespace RadioCps
             }
 
             comboBox_sCom.Items.Clear();
-            sPort = 0;
+            sPortIndex = 0;
 
             names = SerialPort.GetPortNames();
 
@@ -121,20 +119,20 @@ namespace RadioCps
                     comboBox_sCom.Items.Add(t);
             }
 
-            // When the last chosen name is no longer present, sPort stays 0 and the first port is
-            // selected.
+            // When the last chosen name is no longer present, sPortIndex stays 0 and the first port
+            // is selected.
             if (comboBox_sCom.Items.Count > 0)
             {
                 for (i = 0; i < comboBox_sCom.Items.Count; i++)
                 {
                     if (sPortName == comboBox_sCom.Items[i].ToString())
                     {
-                        sPort = i;
+                        sPortIndex = i;
                         break;
                     }
                 }
 
-                comboBox_sCom.SelectedIndex = sPort;
+                comboBox_sCom.SelectedIndex = sPortIndex;
                 MainForm.mainfrm.StatuPortName_Ext = comboBox_sCom.Text; //用于UI显示
             }
 
@@ -275,8 +273,8 @@ namespace RadioCps
 
         private void button_sComOk_Click(object sender, EventArgs e)
         {
-            BaudRate = comboBox_BaudRate.SelectedIndex;
-            sPort = comboBox_sCom.SelectedIndex;
+            BaudRateIndex = comboBox_BaudRate.SelectedIndex;
+            sPortIndex = comboBox_sCom.SelectedIndex;
            
             // The result of OpenPort is ignored, so the dialog hides even when the port failed to
             // open.
@@ -287,8 +285,8 @@ namespace RadioCps
 
         private void button_sComCancel_Click(object sender, EventArgs e)
         {
-            comboBox_BaudRate.SelectedIndex = BaudRate;
-            comboBox_sCom.SelectedIndex = sPort;
+            comboBox_BaudRate.SelectedIndex = BaudRateIndex;
+            comboBox_sCom.SelectedIndex = sPortIndex;
             this.Visible = false;
         }
 
