@@ -1091,19 +1091,15 @@ namespace RadioCps
         }
         public string CHInfo_GetDGV_Value(int r, int l)
         {
-            string x = (string)dataGridView_CHInfo.Rows[r].Cells[l].Value;
-            return x;
+            return (string)dataGridView_CHInfo.Rows[r].Cells[l].Value;
         }
         public string CHInfo_GetDGV_Head(int l)
         {
-            string x = dataGridView_CHInfo.Columns[l].HeaderText;
-            return x;
+            return dataGridView_CHInfo.Columns[l].HeaderText;
         }
         public string CHInfo_GetDGV_CH()
         {
-            string x = "";
-            x = (string)dataGridView_CHInfo.TopLeftHeaderCell.Value;
-            return x;
+            return (string)dataGridView_CHInfo.TopLeftHeaderCell.Value;
         }
         #endregion
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using RadioCps;
 namespace RadioCps
 {
 	/// <summary>
@@ -344,7 +343,7 @@ namespace RadioCps
             double outfreq = 0.000000;
             Double.TryParse(strfreq, out tfreq);
             // Values are scaled to Hz before comparing, and scaled back to MHz on return.
-            outfreq = (double)(tfreq * 1000000.0);
+            outfreq = tfreq * 1000000.0;
             string[] strFreqRange;
             string sFreqRange = MachineFm.FreqRange;
             // Normalises " - " to "-" so Split yields exactly two parts. A range string without
@@ -352,9 +351,9 @@ namespace RadioCps
             sFreqRange = sFreqRange.Replace(" - ", "-");
             strFreqRange = sFreqRange.Split('-');
             Double.TryParse(strFreqRange[0], out tfreq);
-            double minfreq = (double)(tfreq * 1000000.0);
+            double minfreq = tfreq * 1000000.0;
             Double.TryParse(strFreqRange[1], out tfreq);
-            double maxfreq = (double)(tfreq * 1000000.0);
+            double maxfreq = tfreq * 1000000.0;
             if (outfreq == 0)
             { }
             else if (outfreq < minfreq)
@@ -377,7 +376,7 @@ namespace RadioCps
             string ss = "1";
             Pen aPen = new Pen(Brushes.Black, 1.0f);
             System.Drawing.Font TitleFont = new System.Drawing.Font("宋体", 15), TextFont = new System.Drawing.Font("宋体", 11);
-            float startx = 10, starty = 20, width = 800, myheight = 20;            
+            float startx = 10, starty = 20, width = 800;            
             string szDataTime = DateTime.Now.ToString();
 
             e.Graphics.DrawString("Channel Information", TitleFont, Brushes.Black, 200, PrintY);
@@ -419,7 +418,6 @@ namespace RadioCps
             if (result == DialogResult.OK)
             {
                 printCount = printDlg.PrinterSettings.Copies;
-                string mprintername = printDocument1.PrinterSettings.PrinterName;
                 printDocument1.PrinterSettings.PrinterName = printDlg.PrinterSettings.PrinterName;
                 printDialog1.Document = printDocument1;
                 // Print is called once per copy requested in the dialog.
@@ -434,95 +432,53 @@ namespace RadioCps
         void CPS_Save_GetAllData()
         {
             int i = 0;
-            string _temp;
-          
-            _temp = MachineFm.C_Machine.Machinetype.ToString();                                    //主机
-            CPS_GetPara[i++] = _temp;
+
+            CPS_GetPara[i++] = MachineFm.C_Machine.Machinetype.ToString();                                    //主机
 
             for (int j = 0; j < 16; j++)  //通道参数
             {               
-                _temp = ChEditFm.C_ChannelEdit[j].RxFrequence;                                 //接收频率
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].TxFrequence;                                 //发射频率               
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].QtDecode.ToString();                         //接收亚音
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].QtEncode.ToString();                         //发射亚音
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].SelSignel.ToString();                      //选择程控静噪
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].SpUnmute.ToString();                       //特殊静噪
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].TxPower.ToString();
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].Band.ToString();
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].BusyLock.ToString();
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].PttIdEn.ToString();
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].AutoMemory.ToString();
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].FreqOffset.ToString();
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].ScanAdd.ToString();
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].PriorityChannel.ToString();
-                CPS_GetPara[i++] = _temp;
-                _temp = ChEditFm.C_ChannelEdit[j].Compand.ToString();
-                CPS_GetPara[i++] = _temp;
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].RxFrequence;                                 //接收频率
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].TxFrequence;                                 //发射频率               
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].QtDecode.ToString();                         //接收亚音
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].QtEncode.ToString();                         //发射亚音
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].SelSignel.ToString();                      //选择程控静噪
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].SpUnmute.ToString();                       //特殊静噪
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].TxPower.ToString();
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].Band.ToString();
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].BusyLock.ToString();
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].PttIdEn.ToString();
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].AutoMemory.ToString();
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].FreqOffset.ToString();
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].ScanAdd.ToString();
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].PriorityChannel.ToString();
+                CPS_GetPara[i++] = ChEditFm.C_ChannelEdit[j].Compand.ToString();
             }
-            _temp = mainfrm.BaseSetting.C_BaseSet.TOTTimeOutCnt.ToString();            //超时时间
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.TOTEarlyWarning.ToString();          //超时预警时间
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.SqLevel.ToString();                  //静噪等级
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.VoiceNotice.ToString();              //语音提示
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.SavePower.ToString();                //省电功能
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.Beep.ToString();                      //蜂鸣音
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.PttIdType.ToString();                //PTTID应答显示类型
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.PttIdMode.ToString();                 //PTTID应答方式
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.StartCode;                           //开始码
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.StopCode;                            //停止码
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.VoxEnable.ToString();                //声控功能使能
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.VoxGain.ToString();                  //声控增益
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.VoxDelayTime.ToString();             //声控延时时间
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.VoxCancel.ToString();                //声控返送消除
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.VoxToneAdjust.ToString();            //声控提示音调节
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.RxDisable.ToString();                //接收关闭
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.FmEnable.ToString();                 //调频功能使能
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.BaseSetting.C_BaseSet.SideKeySel.ToString();               //侧边按键选择
-            CPS_GetPara[i++] = _temp;
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.TOTTimeOutCnt.ToString();            //超时时间
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.TOTEarlyWarning.ToString();          //超时预警时间
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.SqLevel.ToString();                  //静噪等级
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.VoiceNotice.ToString();              //语音提示
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.SavePower.ToString();                //省电功能
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.Beep.ToString();                      //蜂鸣音
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.PttIdType.ToString();                //PTTID应答显示类型
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.PttIdMode.ToString();                 //PTTID应答方式
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.StartCode;                           //开始码
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.StopCode;                            //停止码
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.VoxEnable.ToString();                //声控功能使能
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.VoxGain.ToString();                  //声控增益
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.VoxDelayTime.ToString();             //声控延时时间
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.VoxCancel.ToString();                //声控返送消除
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.VoxToneAdjust.ToString();            //声控提示音调节
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.RxDisable.ToString();                //接收关闭
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.FmEnable.ToString();                 //调频功能使能
+            CPS_GetPara[i++] = mainfrm.BaseSetting.C_BaseSet.SideKeySel.ToString();               //侧边按键选择
 
-            _temp = mainfrm.ScanFm.C_Scan.PriorityMode.ToString();                       //优先通道模式
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.ScanFm.C_Scan.PriorityChannel;                                 //优先通道
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.ScanFm.C_Scan.BackTimeA.ToString();                          //回访时间A
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.ScanFm.C_Scan.BackTimeB.ToString();                           //回访时间B
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.ScanFm.C_Scan.BackChannel.ToString();                   //回访通道
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.ScanFm.C_Scan.RxRecoverTime.ToString();                    //接收恢复时间
-            CPS_GetPara[i++] = _temp;
-            _temp = mainfrm.ScanFm.C_Scan.TxRecoverTime.ToString();                    //发射恢复时间
-            CPS_GetPara[i++] = _temp;
+            CPS_GetPara[i++] = mainfrm.ScanFm.C_Scan.PriorityMode.ToString();                       //优先通道模式
+            CPS_GetPara[i++] = mainfrm.ScanFm.C_Scan.PriorityChannel;                                 //优先通道
+            CPS_GetPara[i++] = mainfrm.ScanFm.C_Scan.BackTimeA.ToString();                          //回访时间A
+            CPS_GetPara[i++] = mainfrm.ScanFm.C_Scan.BackTimeB.ToString();                           //回访时间B
+            CPS_GetPara[i++] = mainfrm.ScanFm.C_Scan.BackChannel.ToString();                   //回访通道
+            CPS_GetPara[i++] = mainfrm.ScanFm.C_Scan.RxRecoverTime.ToString();                    //接收恢复时间
+            CPS_GetPara[i++] = mainfrm.ScanFm.C_Scan.TxRecoverTime.ToString();                    //发射恢复时间
 
             // DataTotal tells Radio_Save_File how many entries to write (266 with the current
             // fields).
@@ -614,7 +570,6 @@ namespace RadioCps
         {
             SaveFileDialog savefiledlg = new SaveFileDialog();
             savefiledlg.Title = ToolStripMenuItem_Save.Text;
-            string szFilter;
             if (Save_FileOldPath == "")
             {
                 savefiledlg.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
@@ -626,7 +581,6 @@ namespace RadioCps
             {
                 FilePath = savefiledlg.FileName;
                 StreamWriter sWriter;
-                szFilter = savefiledlg.Filter;
                 if (!File.Exists(FilePath))
                 {
                     sWriter = File.CreateText(FilePath);
@@ -800,8 +754,7 @@ namespace RadioCps
         /// </summary>
         void timer1_Tick(object sender, EventArgs e)
         {
-            string time = System.DateTime.Now.ToString();
-            toolStripStatusLabel_VersionInfo.Text = time;
+            toolStripStatusLabel_VersionInfo.Text = System.DateTime.Now.ToString();
         }
         #endregion
 	}

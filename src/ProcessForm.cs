@@ -138,8 +138,7 @@ namespace RadioCps
             // Convert.ToUInt32 rounds to the nearest integer, which absorbs binary error such as
             // 446006249.9999. It throws OverflowException above 4294.967295 MHz or for negative
             // input.
-            uint u_freq = Convert.ToUInt32(d_freq);
-            return u_freq;
+            return Convert.ToUInt32(d_freq);
 
         }
 
@@ -150,9 +149,7 @@ namespace RadioCps
             d_freq /= 1000000;
             // This is the reverse of freq_string_to_uint32. A stored 0 becomes "0" in this format,
             // and the write path treats "0" as an empty channel.
-            string s_freq = d_freq.ToString(MainForm.strdfn);
-
-            return s_freq;
+            return d_freq.ToString(MainForm.strdfn);
 
         }
 
@@ -181,8 +178,7 @@ namespace RadioCps
         {
             // Throws OverflowException for values outside 0..255. Every single-byte setting
             // written below must stay in that range.
-            byte source = Convert.ToByte(int_source);
-            return source;
+            return Convert.ToByte(int_source);
         }
 
         //将接收到的byte数据转换为string
@@ -385,7 +381,6 @@ namespace RadioCps
             int pos = 0;
             UInt32 u32Data = 0;
             byte ts = 0;//TemporaryStorage
-            int iTemp = 0;
 
             // The first byte is the radio's model type. On a mismatch, nothing is loaded and the
             // caller reports it as case 2.

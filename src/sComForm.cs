@@ -231,7 +231,7 @@ namespace RadioCps
                             // The checksum byte at offset N+5 is saved and zeroed before summing,
                             // so the sum spans the whole N+7 byte frame with that slot at zero.
                             // Example: N=4 sums bytes 0..10 and compares against the saved byte 9.
-                            check = MainForm.mainfrm.CheckSum(InDataBuffer, (ushort)(dataLenNum + 5 + 2));
+                            check = MainForm.mainfrm.CheckSum(InDataBuffer, dataLenNum + 5 + 2);
                             if (check2 == check)
                             {
                                 // Only a frame that passes the checksum is copied into
