@@ -81,15 +81,15 @@ namespace RadioCps
             dataGridView_CHInfo.BorderStyle = System.Windows.Forms.BorderStyle.None;
             dataGridView_CHInfo.BackgroundColor = Color.White;
             //改变列宽
-            dataGridView_CHInfo.Columns[0].Width = 100;
-            dataGridView_CHInfo.Columns[1].Width = 100;
-            dataGridView_CHInfo.Columns[2].Width = 100;
-            dataGridView_CHInfo.Columns[3].Width = 100;
-            dataGridView_CHInfo.Columns[4].Width = 60;
-            dataGridView_CHInfo.Columns[5].Width = 60;
-            dataGridView_CHInfo.Columns[6].Width = 60;
-            dataGridView_CHInfo.Columns[7].Width = 60;
-            dataGridView_CHInfo.Columns[8].Width = 60;
+            dataGridView_CHInfo.Columns[COL_RXFREQ].Width = 100;
+            dataGridView_CHInfo.Columns[COL_TXFREQ].Width = 100;
+            dataGridView_CHInfo.Columns[COL_QTDECODE].Width = 100;
+            dataGridView_CHInfo.Columns[COL_QTENCODE].Width = 100;
+            dataGridView_CHInfo.Columns[COL_TXPOWER].Width = 60;
+            dataGridView_CHInfo.Columns[COL_BAND].Width = 60;
+            dataGridView_CHInfo.Columns[COL_SCANADD].Width = 60;
+            dataGridView_CHInfo.Columns[COL_SIGNAL].Width = 60;
+            dataGridView_CHInfo.Columns[COL_PTTID].Width = 60;
             dataGridView_CHInfo.RowHeadersWidth = 60;
             dataGridView_CHInfo.TopLeftHeaderCell.Value = IniHelper.GetIniKeyValue("chparameter", "p0001");
             //单元格内容居中显示
@@ -287,15 +287,15 @@ namespace RadioCps
             ScanAddBuf[1] = IniHelper.GetIniKeyValue("chparameter", "p00082");
 
             //表格头
-            dataGridView_CHInfo.Columns[0].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0002");
-            dataGridView_CHInfo.Columns[1].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0003");
-            dataGridView_CHInfo.Columns[2].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0004");
-            dataGridView_CHInfo.Columns[3].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0005");
-            dataGridView_CHInfo.Columns[4].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0006");
-            dataGridView_CHInfo.Columns[5].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0007");
-            dataGridView_CHInfo.Columns[6].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0008");
-            dataGridView_CHInfo.Columns[7].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0009");
-            dataGridView_CHInfo.Columns[8].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0010");
+            dataGridView_CHInfo.Columns[COL_RXFREQ].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0002");
+            dataGridView_CHInfo.Columns[COL_TXFREQ].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0003");
+            dataGridView_CHInfo.Columns[COL_QTDECODE].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0004");
+            dataGridView_CHInfo.Columns[COL_QTENCODE].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0005");
+            dataGridView_CHInfo.Columns[COL_TXPOWER].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0006");
+            dataGridView_CHInfo.Columns[COL_BAND].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0007");
+            dataGridView_CHInfo.Columns[COL_SCANADD].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0008");
+            dataGridView_CHInfo.Columns[COL_SIGNAL].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0009");
+            dataGridView_CHInfo.Columns[COL_PTTID].HeaderText = IniHelper.GetIniKeyValue("chparameter", "p0010");
             dataGridView_CHInfo.TopLeftHeaderCell.Value = IniHelper.GetIniKeyValue("chparameter", "p0001");
 
             //更新combo相应语言的数据源
@@ -332,31 +332,31 @@ namespace RadioCps
             for (int i = 0; i < 16; i++)
             {
                 comboBox_RxFreqency.Text = FreqencyBuf[ChEditParameter[i].iRxFreq];
-                dataGridView_CHInfo.Rows[i].Cells[0].Value = comboBox_RxFreqency.Text;
+                dataGridView_CHInfo.Rows[i].Cells[COL_RXFREQ].Value = comboBox_RxFreqency.Text;
 
                 comboBox_TxFreqency.Text = FreqencyBuf[ChEditParameter[i].iTxFreq];
-                dataGridView_CHInfo.Rows[i].Cells[1].Value = comboBox_TxFreqency.Text;
+                dataGridView_CHInfo.Rows[i].Cells[COL_TXFREQ].Value = comboBox_TxFreqency.Text;
 
                 comboBox_ChInfoQTDecode.Text = MainForm.mainfrm.ChEditFm.QtEnDecodeBuf[ChEditParameter[i].QtDecode];
-                dataGridView_CHInfo.Rows[i].Cells[2].Value = comboBox_ChInfoQTDecode.Text;
+                dataGridView_CHInfo.Rows[i].Cells[COL_QTDECODE].Value = comboBox_ChInfoQTDecode.Text;
 
                 comboBox_ChInfoQTEncode.Text = MainForm.mainfrm.ChEditFm.QtEnDecodeBuf[ChEditParameter[i].QtEncode];
-                dataGridView_CHInfo.Rows[i].Cells[3].Value = comboBox_ChInfoQTEncode.Text;
+                dataGridView_CHInfo.Rows[i].Cells[COL_QTENCODE].Value = comboBox_ChInfoQTEncode.Text;
 
                 comboBox_ChInfoTxPower.Text = MainForm.mainfrm.ChEditFm.TxPowerBuf[ChEditParameter[i].TxPower];
-                dataGridView_CHInfo.Rows[i].Cells[4].Value = comboBox_ChInfoTxPower.Text;
+                dataGridView_CHInfo.Rows[i].Cells[COL_TXPOWER].Value = comboBox_ChInfoTxPower.Text;
 
                 comboBox_ChInfoBand.Text = MainForm.mainfrm.ChEditFm.WNBandBuf[ChEditParameter[i].Band];
-                dataGridView_CHInfo.Rows[i].Cells[5].Value = comboBox_ChInfoBand.Text;
+                dataGridView_CHInfo.Rows[i].Cells[COL_BAND].Value = comboBox_ChInfoBand.Text;
 
                 comboBox_ChInfoScanAdd.Text = ScanAddBuf[ChEditParameter[i].ScanAdd];
-                dataGridView_CHInfo.Rows[i].Cells[6].Value = comboBox_ChInfoScanAdd.Text;
+                dataGridView_CHInfo.Rows[i].Cells[COL_SCANADD].Value = comboBox_ChInfoScanAdd.Text;
 
                 comboBox_ChInfoSignal.Text = MainForm.mainfrm.ChEditFm.SignalBuf[ChEditParameter[i].SelSignel];
-                dataGridView_CHInfo.Rows[i].Cells[7].Value = comboBox_ChInfoSignal.Text;
+                dataGridView_CHInfo.Rows[i].Cells[COL_SIGNAL].Value = comboBox_ChInfoSignal.Text;
 
                 comboBox_ChInfoPttId.Text = MainForm.mainfrm.ChEditFm.ChPttIdBuf[ChEditParameter[i].PttIdEn];
-                dataGridView_CHInfo.Rows[i].Cells[8].Value = comboBox_ChInfoPttId.Text;
+                dataGridView_CHInfo.Rows[i].Cells[COL_PTTID].Value = comboBox_ChInfoPttId.Text;
             }
             TextBoxGetFocus();
         }
@@ -376,7 +376,7 @@ namespace RadioCps
                     if ((ChEditParameter[RowIndex].RxFrequence == MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf[0]) || (double.Parse(ChEditParameter[RowIndex].RxFrequence) == 0))
                     {
                         ChEditParameter[RowIndex].iRxFreq = 0;
-                        dataGridView_CHInfo.Rows[RowIndex].Cells[0].Value = MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf[0];
+                        dataGridView_CHInfo.Rows[RowIndex].Cells[COL_RXFREQ].Value = MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf[0];
                     }
                     else
                     {
@@ -396,13 +396,13 @@ namespace RadioCps
                         // Only the index is looked up per machine type; the displayed text is the
                         // stored string, so for MA1PLUS and MA1BMORE the index keeps its old
                         // value.
-                        dataGridView_CHInfo.Rows[RowIndex].Cells[0].Value = ChEditParameter[RowIndex].RxFrequence;
+                        dataGridView_CHInfo.Rows[RowIndex].Cells[COL_RXFREQ].Value = ChEditParameter[RowIndex].RxFrequence;
                     }
 
                     if ((ChEditParameter[RowIndex].TxFrequence == MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf[0]) || (double.Parse(ChEditParameter[RowIndex].TxFrequence) == 0))
                     {
                         ChEditParameter[RowIndex].iTxFreq = 0;
-                        dataGridView_CHInfo.Rows[RowIndex].Cells[1].Value = MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf[0];
+                        dataGridView_CHInfo.Rows[RowIndex].Cells[COL_TXFREQ].Value = MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf[0];
                     }
                     else
                     {
@@ -419,7 +419,7 @@ namespace RadioCps
                             case (int)PubliceClass.Machine.MachineList.MA1BMORE:
                                 break;
                         }
-                        dataGridView_CHInfo.Rows[RowIndex].Cells[1].Value = ChEditParameter[RowIndex].TxFrequence;
+                        dataGridView_CHInfo.Rows[RowIndex].Cells[COL_TXFREQ].Value = ChEditParameter[RowIndex].TxFrequence;
                     }
                 }
                 else//工程模式
@@ -440,7 +440,7 @@ namespace RadioCps
 
 
                     ChEditParameter[RowIndex].RxFrequence = Freq;
-                    dataGridView_CHInfo.Rows[RowIndex].Cells[0].Value = ChEditParameter[RowIndex].RxFrequence;
+                    dataGridView_CHInfo.Rows[RowIndex].Cells[COL_RXFREQ].Value = ChEditParameter[RowIndex].RxFrequence;
 
                     dTemp = MainForm.mainfrm.CheckFreqRange(ChEditParameter[RowIndex].TxFrequence);
 
@@ -454,31 +454,31 @@ namespace RadioCps
                     }
 
                     ChEditParameter[RowIndex].TxFrequence = Freq;
-                    dataGridView_CHInfo.Rows[RowIndex].Cells[1].Value = ChEditParameter[RowIndex].TxFrequence;
+                    dataGridView_CHInfo.Rows[RowIndex].Cells[COL_TXFREQ].Value = ChEditParameter[RowIndex].TxFrequence;
                 }
 
                 // Setting SelectedIndex throws if a stored index is outside the combo's item
                 // count, so the parameter values must stay within each list's length.
                 comboBox_ChInfoQTDecode.SelectedIndex = ChEditParameter[RowIndex].QtDecode;
-                dataGridView_CHInfo.Rows[RowIndex].Cells[2].Value = comboBox_ChInfoQTDecode.Text;
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_QTDECODE].Value = comboBox_ChInfoQTDecode.Text;
 
                 comboBox_ChInfoQTEncode.SelectedIndex = ChEditParameter[RowIndex].QtEncode;
-                dataGridView_CHInfo.Rows[RowIndex].Cells[3].Value = comboBox_ChInfoQTEncode.Text;
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_QTENCODE].Value = comboBox_ChInfoQTEncode.Text;
 
                 comboBox_ChInfoTxPower.SelectedIndex = ChEditParameter[RowIndex].TxPower;
-                dataGridView_CHInfo.Rows[RowIndex].Cells[4].Value = comboBox_ChInfoTxPower.Text;
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_TXPOWER].Value = comboBox_ChInfoTxPower.Text;
 
                 comboBox_ChInfoBand.SelectedIndex = ChEditParameter[RowIndex].Band;
-                dataGridView_CHInfo.Rows[RowIndex].Cells[5].Value = comboBox_ChInfoBand.Text;
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_BAND].Value = comboBox_ChInfoBand.Text;
 
                 comboBox_ChInfoScanAdd.SelectedIndex = ChEditParameter[RowIndex].ScanAdd;
-                dataGridView_CHInfo.Rows[RowIndex].Cells[6].Value = comboBox_ChInfoScanAdd.Text;
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_SCANADD].Value = comboBox_ChInfoScanAdd.Text;
 
                 comboBox_ChInfoSignal.SelectedIndex = ChEditParameter[RowIndex].SelSignel;
-                dataGridView_CHInfo.Rows[RowIndex].Cells[7].Value = comboBox_ChInfoSignal.Text;
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_SIGNAL].Value = comboBox_ChInfoSignal.Text;
 
                 comboBox_ChInfoPttId.SelectedIndex = ChEditParameter[RowIndex].PttIdEn;
-                dataGridView_CHInfo.Rows[RowIndex].Cells[8].Value = comboBox_ChInfoPttId.Text;
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_PTTID].Value = comboBox_ChInfoPttId.Text;
 
                 // Every channel's scan flag is pushed to the scan form on each refresh, keeping
                 // both forms in step after a read or a factory reset.
@@ -508,15 +508,15 @@ namespace RadioCps
 
             for (RowIndex = 0; RowIndex < 16; RowIndex++)
             {
-                dataGridView_CHInfo.Rows[RowIndex].Cells[0].Value = "";
-                dataGridView_CHInfo.Rows[RowIndex].Cells[1].Value = "";
-                dataGridView_CHInfo.Rows[RowIndex].Cells[2].Value = "";
-                dataGridView_CHInfo.Rows[RowIndex].Cells[3].Value = "";
-                dataGridView_CHInfo.Rows[RowIndex].Cells[4].Value = "";
-                dataGridView_CHInfo.Rows[RowIndex].Cells[5].Value = "";
-                dataGridView_CHInfo.Rows[RowIndex].Cells[6].Value = "";
-                dataGridView_CHInfo.Rows[RowIndex].Cells[7].Value = "";
-                dataGridView_CHInfo.Rows[RowIndex].Cells[8].Value = "";
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_RXFREQ].Value = "";
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_TXFREQ].Value = "";
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_QTDECODE].Value = "";
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_QTENCODE].Value = "";
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_TXPOWER].Value = "";
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_BAND].Value = "";
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_SCANADD].Value = "";
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_SIGNAL].Value = "";
+                dataGridView_CHInfo.Rows[RowIndex].Cells[COL_PTTID].Value = "";
 
                 // Cleared frequencies are stored as "0", which the update routine treats as an
                 // empty channel through double.Parse.
@@ -786,7 +786,7 @@ namespace RadioCps
                         ChEditParameter[e.RowIndex].iRxFreq = FindComboBoxSelectedIndex(this.comboBox_RxFreqency, (string)currentCell.Value);
                         this.comboBox_RxFreqency.Visible = false;
 
-                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[1];
+                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[COL_TXFREQ];
                         currentCell.Value = comboBox_RxFreqency.Text;
                         currentCell.Style.SelectionBackColor = Color.Empty;
                         ChEditParameter[e.RowIndex].TxFrequence = (string)currentCell.Value;
@@ -798,12 +798,12 @@ namespace RadioCps
                         // also blanks both tone columns and resets their indices to 0.
                         if (ChEditParameter[e.RowIndex].iRxFreq == 0)
                         {
-                            currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[2];
+                            currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[COL_QTDECODE];
                             currentCell.Value = comboBox_RxFreqency.Text;
                             currentCell.Style.SelectionBackColor = Color.Empty;
                             ChEditParameter[e.RowIndex].QtDecode = 0;
 
-                            currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[3];
+                            currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[COL_QTENCODE];
                             currentCell.Value = comboBox_RxFreqency.Text;
                             currentCell.Style.SelectionBackColor = Color.Empty;
                             ChEditParameter[e.RowIndex].QtEncode = 0;
@@ -844,7 +844,7 @@ namespace RadioCps
                     // are reset together with the frequency.
                     if (dTemp == 0)
                     {
-                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[2];
+                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[COL_QTDECODE];
                         currentCell.Value = comboBox_RxFreqency.Text;
                         currentCell.Style.SelectionBackColor = Color.Empty;
                         ChEditParameter[e.RowIndex].QtDecode = 0;
@@ -864,7 +864,7 @@ namespace RadioCps
                         ChEditParameter[e.RowIndex].iTxFreq = FindComboBoxSelectedIndex(this.comboBox_TxFreqency, (string)currentCell.Value);
                         this.comboBox_TxFreqency.Visible = false;
 
-                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[0];
+                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[COL_RXFREQ];
                         currentCell.Value = comboBox_TxFreqency.Text;
                         currentCell.Style.SelectionBackColor = Color.Empty;
                         ChEditParameter[e.RowIndex].RxFrequence = (string)currentCell.Value;
@@ -874,12 +874,12 @@ namespace RadioCps
 
                         if (ChEditParameter[e.RowIndex].iTxFreq == 0)
                         {
-                            currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[2];
+                            currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[COL_QTDECODE];
                             currentCell.Value = comboBox_TxFreqency.Text;
                             currentCell.Style.SelectionBackColor = Color.Empty;
                             ChEditParameter[e.RowIndex].QtDecode = 0;
 
-                            currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[3];
+                            currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[COL_QTENCODE];
                             currentCell.Value = comboBox_TxFreqency.Text;
                             currentCell.Style.SelectionBackColor = Color.Empty;
                             ChEditParameter[e.RowIndex].QtEncode = 0;
@@ -914,7 +914,7 @@ namespace RadioCps
                     // rejected.
                     if (dTemp == 0)
                     {
-                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[3];
+                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[COL_QTENCODE];
                         currentCell.Value = comboBox_RxFreqency.Text;
                         currentCell.Style.SelectionBackColor = Color.Empty;
                         ChEditParameter[e.RowIndex].QtEncode = 0;
@@ -935,7 +935,7 @@ namespace RadioCps
                         ChEditParameter[e.RowIndex].QtDecode = FindComboBoxSelectedIndex(this.comboBox_ChInfoQTDecode, (string)currentCell.Value);
                         this.comboBox_ChInfoQTDecode.Visible = false;
 
-                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[3];
+                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[COL_QTENCODE];
                         currentCell.Value = comboBox_ChInfoQTDecode.Text;
                         currentCell.Style.SelectionBackColor = Color.Empty;
                         // Decode and encode tones are kept equal in normal mode, so setting one
@@ -969,7 +969,7 @@ namespace RadioCps
                         ChEditParameter[e.RowIndex].QtEncode = FindComboBoxSelectedIndex(this.comboBox_ChInfoQTEncode, (string)currentCell.Value);
                         this.comboBox_ChInfoQTEncode.Visible = false;
 
-                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[2];
+                        currentCell = this.dataGridView_CHInfo.Rows[e.RowIndex].Cells[COL_QTDECODE];
                         currentCell.Value = comboBox_ChInfoQTEncode.Text;
                         currentCell.Style.SelectionBackColor = Color.Empty;
                         // Same pairing as the decode column: the encode choice is copied into

@@ -69,9 +69,9 @@ namespace RadioCps
       
         public void MachineDefault()
         {
-            C_Machine.Machinetype = 0;
+            C_Machine.Machinetype = (int)PubliceClass.Machine.MachineList.BR200UV;
             // Machinetype was just set to 0, so strdfn is always "f4" here.
-            if (C_Machine.Machinetype == 0)
+            if (C_Machine.Machinetype == (int)PubliceClass.Machine.MachineList.BR200UV)
                 MainForm.strdfn = "f4";
             else
                 MainForm.strdfn = "f6";

@@ -242,10 +242,10 @@ namespace RadioCps
             // showing ScanFm. That replaces all current edits in the forms.
             switch (mainfrm.MachineFm.C_Machine.Machinetype)
             { 
-                case 0:
+                case (int)PubliceClass.Machine.MachineList.BR200UV:
                     Radio_OpenDefaultFile();
                     break;
-                case 1:
+                case (int)PubliceClass.Machine.MachineList.BR02UV:
                     Radio_OpenDefaultFile();
                     break;
                 default:
@@ -695,16 +695,16 @@ namespace RadioCps
             //分机型打开默认设置文件
             switch(mainfrm.MachineFm.C_Machine.Machinetype)
             {
-                case 0:
+                case (int)PubliceClass.Machine.MachineList.BR200UV:
                     mdefaultfile = Application.StartupPath + "\\BR200def.dat";
                     break;
-                case 1:
+                case (int)PubliceClass.Machine.MachineList.BR02UV:
                     mdefaultfile = Application.StartupPath + "\\BR02def.dat";
                     break;
-                case 2:
+                case (int)PubliceClass.Machine.MachineList.MA1PLUS:
                     mdefaultfile = Application.StartupPath + "\\VHFdef.dat";
                     break;
-                case 3:
+                case (int)PubliceClass.Machine.MachineList.MA1BMORE:
                     mdefaultfile = Application.StartupPath + "\\ALLdef.dat";
                     break;
                 default:

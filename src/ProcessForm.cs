@@ -94,10 +94,10 @@ namespace RadioCps
                     // mismatch shows no message box.
                     switch(MainForm.mainfrm.MachineFm.C_Machine.Machinetype)
                     {
-                        case 0:
+                        case (int)PubliceClass.Machine.MachineList.BR200UV:
                             MessageBox.Show(IniHelper.GetIniKeyValue("message", "m0007") + " BR200");
                             break;
-                        case 1:
+                        case (int)PubliceClass.Machine.MachineList.BR02UV:
                             MessageBox.Show(IniHelper.GetIniKeyValue("message", "m0007") + " BR02");
                             break;
                     }
@@ -482,17 +482,17 @@ namespace RadioCps
                 // iRxFreq and iTxFreq are left as they were.
                 switch (MainForm.mainfrm.MachineFm.C_Machine.Machinetype)
                 {
-                    case 0:
+                    case (int)PubliceClass.Machine.MachineList.BR200UV:
                         MainForm.mainfrm.ChEditFm.C_ChannelEdit[i].iRxFreq = MainForm.mainfrm.FindBufIndex(MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf, MainForm.mainfrm.ChEditFm.C_ChannelEdit[i].RxFrequence);
                         MainForm.mainfrm.ChEditFm.C_ChannelEdit[i].iTxFreq = MainForm.mainfrm.FindBufIndex(MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf, MainForm.mainfrm.ChEditFm.C_ChannelEdit[i].TxFrequence);
                         break;
-                    case 1:
+                    case (int)PubliceClass.Machine.MachineList.BR02UV:
                         MainForm.mainfrm.ChEditFm.C_ChannelEdit[i].iRxFreq = MainForm.mainfrm.FindBufIndex(MainForm.mainfrm.ChEditFm.BR02_FreqencyBuf, MainForm.mainfrm.ChEditFm.C_ChannelEdit[i].RxFrequence);
                         MainForm.mainfrm.ChEditFm.C_ChannelEdit[i].iTxFreq = MainForm.mainfrm.FindBufIndex(MainForm.mainfrm.ChEditFm.BR02_FreqencyBuf, MainForm.mainfrm.ChEditFm.C_ChannelEdit[i].TxFrequence);
                         break;
-                    case 2:
+                    case (int)PubliceClass.Machine.MachineList.MA1PLUS:
                         break;
-                    case 3:
+                    case (int)PubliceClass.Machine.MachineList.MA1BMORE:
                         break;
                 }
 
