@@ -109,7 +109,7 @@ namespace RadioCps
         }
 
         //当前机型的频率列表
-        private string[] FreqencyBuf()
+        public string[] FreqencyBuf()
         {
             if (MainForm.mainfrm.MachineFm.C_Machine.Machinetype == (int)PubliceClass.Machine.MachineList.BR02UV)
                 return BR02_FreqencyBuf;

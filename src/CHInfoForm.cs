@@ -327,7 +327,7 @@ namespace RadioCps
         public void ChInfoLangToDataView()
         {
             //频率下标按机型查各自的频率表
-            string[] FreqencyBuf = (MainForm.mainfrm.MachineFm.C_Machine.Machinetype == (int)PubliceClass.Machine.MachineList.BR02UV) ? MainForm.mainfrm.ChEditFm.BR02_FreqencyBuf : MainForm.mainfrm.ChEditFm.BR200_FreqencyBuf;
+            string[] FreqencyBuf = MainForm.mainfrm.ChEditFm.FreqencyBuf();
             //表格更新数据
             for (int i = 0; i < 16; i++)
             {
